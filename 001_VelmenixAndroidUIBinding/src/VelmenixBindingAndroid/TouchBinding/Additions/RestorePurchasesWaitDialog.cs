@@ -1,0 +1,6 @@
+namespace Velmenix.Android.UI.Viewcontrollers.Settings
+{
+	public partial class RestorePurchasesWaitDialog
+	{
+	}
+}

@@ -1,0 +1,29 @@
+using FenviNia;
+using Velmenix.CommonClasses;
+using FenviNia.DataContracts.Tablet;
+
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel;
+using Velmenix.CommonClasses.SystemHelper;
+using System.ServiceModel.Description;
+
+namespace Velmenix.DALs
+{
+    /// <summary>
+    /// Отправляет статистику на сервер.
+    /// </summary>
+    public class StatisticsDAL : GeneralDAL, IGeneralDAL
+	{
+		public StatisticsDAL(string statUrl) : base(statUrl)
+		{
+		}
+
+		public StatisticResultContract SendStat(StatisticContract stat)
+		{
+			CreateClient();
+			StatisticResultContract result = client.Proxy.Statistics(stat);
+			CloseClient();
+			return result;
+        }
+    }
+}

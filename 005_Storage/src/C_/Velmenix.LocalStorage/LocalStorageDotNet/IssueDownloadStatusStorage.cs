@@ -1,0 +1,74 @@
+using Vici.CoolStorage;
+using System.Collections.Generic;
+using Velmenix.CommonClasses;
+using System;
+using ConnectivityLayer;
+
+namespace Velmenix.LocalStorage
+{
+    /// <summary>
+    /// Сущность для хранения информации о выпусках в базе данных.
+    /// </summary>
+    [MapTo("IssueDownloadStatus")]
+    public class IssueDownloadStatus : CSObject<IssueDownloadStatus, string>
+    {
+        public string NodeId
+        {
+            get { return (String)GetField("NodeId"); }
+            set { SetField("NodeId", value); }
+        }
+
+        public int IsComplete
+        {
+            get { return (Int32)GetField("IsComplete"); }
+            set { SetField("IsComplete", value); }
+        }
+    }
+
+    public class IssueDownloadStatusStorage
+    {
+        static Object _lock_object = new Object();
+
+        public IssueDownloadStatus GetDownloadStatus(string Id)
+        {
+            return IssueDownloadStatus.ReadSafe(Id);
+        }
+
+        public void SetIssueDownloadStatus(string Id, bool Complete)
+        {
+            lock (_lock_object)
+            {
+                using (var tr = new CSTransaction(System.Data.IsolationLevel.ReadCommitted)) 
+                {
+                    var IssueAlreadyConsidered = GetDownloadStatus(Id);
+
+                    if (IssueAlreadyConsidered == null)
+                    {
+                        IssueAlreadyConsidered = new IssueDownloadStatus();
+                        IssueAlreadyConsidered.NodeId = Id;
+                    }
+
+                    IssueAlreadyConsidered.IsComplete = Complete ? 1 : 0;
+
+                    IssueAlreadyConsidered.Save();
+
+                    tr.Commit();
+
+                }
+            }
+        }
+
+        public void Clear()
+        {
+            CSDatabase.ExecuteNonQuery("delete from IssueDownloadStatus;");
+        }
+
+        /// <summary>
+        ///  Получить список статусов загрузки всех выпусков
+        /// </summary>
+        public List<IssueDownloadStatus> GetList()
+        {
+            return IssueDownloadStatus.All().ToList();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Vici.CoolStorage;
+
+namespace Velmenix.LocalStorage {
+	public class LocalStorageTest {
+		public LocalStorageTest() {
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Android.Content;
+using Android.Support.V4.Content;
+
+namespace ConnectivityLayer
+{
+    public class ConnectivityAndroidEventsController : ConnectivityPlatfromEventsInterface
+    {
+
+        static Context context;
+
+        public ConnectivityAndroidEventsController(Context с_context)
+        {
+            context = с_context;
+        }
+
+        public void SendEvent(String eventName, byte[] buffer)
+        {
+            Intent intent = new Intent(eventName);
+            intent.PutExtra("data", buffer);
+            LocalBroadcastManager.GetInstance(context).SendBroadcast(intent);
+        }
+        
+        public object AddEventObserver(String eventName, Action<byte[]> funcName)
+        {
+            ConnectivityListener receiver = new ConnectivityListener(funcName);
+            LocalBroadcastManager.GetInstance(context).RegisterReceiver(receiver, new IntentFilter(eventName));
+            return receiver;
+        }
+
+        public void RemoveEventObserver(object observer)
+        {
+            LocalBroadcastManager.GetInstance(context).UnregisterReceiver((BroadcastReceiver)observer);
+        }
+
+        class ConnectivityListener : BroadcastReceiver
+        {
+
+            Action<byte[]> funcName;
+
+            public ConnectivityListener(Action<byte[]> c_funcName)
+            {
+                funcName = c_funcName;
+            }
+
+            public override void OnReceive(Context context, Intent intent)
+            {
+                funcName(intent.GetByteArrayExtra("data"));
+            }
+        }
+        
+    }
+}

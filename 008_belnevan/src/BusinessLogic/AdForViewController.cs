@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using FenviNia.DataContracts.Tablet;
+
+using ConnectivityLayer;
+
+using Velmenix.DALs;
+using Velmenix.CommonClasses;
+using Android.Views;
+
+using Android.App;
+using Android.Runtime;
+using Android.Content;
+using Android.Support.V4.Content;
+using Android.Widget;
+
+namespace Velmenix.BusinessLogics
+{
+	/// <summary>
+	/// Ad worker
+	/// </summary>
+	public class AdForViewController : ControllerBase, IJobController
+	{
+		static Context _context = null;
+		private static HashSet<uint> _sent_fullscreen_banner_for = new HashSet<uint>();
+		private static HashSet<uint> _count_fullscreen_pixel_for = new HashSet<uint>();
+		private static HashSet<uint> _count_bottom_pixel_for = new HashSet<uint>();
+		private static object _lock_object = new object();
+
+		public AdForViewController(Context context)
+		{
+			_context = context;
+		}
+
+		public override JobQueueItem GetWorkItem(params object[] args)
+		{
+			JobQueueItem item = base.GetWorkItem(args);
+			item.Cancelable = false;
+			return item;
+		}
+
+		protected override void DoWork(object[] oModel)
+		{
+			ModelAdForView br = GetModel<ModelAdForView>(oModel);
+			int TOTAL_NEWS = 2;
+
+			List<BannerOrNews> banners = new List<BannerOrNews>();
+			
+			if (AdInternalController.HasAd())
+			{
+				switch (br.RequestType)
+				{
+					case AdForViewRequestType.ArticleBanner:
+					case AdForViewRequestType.Foto:
+					case AdForViewRequestType.FirstLaunchAndArticleBanner:
+	                    banners = BannersInternalController.GetBanners(br.TargetId, 4, br.requestHeader.viewID, 
+	                        0, AdInternalController.Ad.Ad.Bottom, false);
+						break;
+					case AdForViewRequestType.Main:
+	                    banners = BannersInternalController.GetBanners(br.TargetId, 4, br.requestHeader.viewID, 
+	                        0, AdInternalController.Ad.Ad.List, false);
+						break;
+					case AdForViewRequestType.Search:
+	                    banners = BannersInternalController.GetBanners(br.TargetId, 4, br.requestHeader.viewID,
+	                        0, AdInternalController.Ad.Ad.Document, false);
+						break;
+				}
+				BasicTypesHelper.Shuffle(banners);
+			}
+
+            List<BannerOrNews> news = NewsInternalController.GetNews(Math.Max(4 - banners.Count, TOTAL_NEWS), true);
+
+			List<BannerOrNews> result = new List<BannerOrNews>();
+
+			if (Persistents.Device == DeviceType.Tablet || Persistents.Device == DeviceType.Smartphone)
+            {
+                bool first = true;
+                int n = 0;
+                int t = 0;
+
+                for (int i = 0; i < TOTAL_NEWS; i++)
+                {
+                    if (first)
+                    {
+                        if (banners.Count > n) {
+                            result.Add(banners[n]); n++;
+                        }
+                        else if (news.Count > t) {
+                            result.Add(news[t]); t++;
+                        }
+
+                        if (news.Count > t) {
+                            result.Add(news[t]); t++;
+                        }
+                    }
+                    else
+                    {
+                        if (news.Count > t) {
+                            result.Add(news[t]); t++;
+                        }
+                        if (banners.Count > n) {
+                            result.Add(banners[n]); n++;
+                        }
+                        else if (news.Count > t) { // банер был последний
+                            result.Add(news[t]); t++;
+                        }
+                    }
+                }
+
+                for (int i = TOTAL_NEWS; result.Count < 4 && (i < banners.Count || (i < news.Count && !br.FromStartNode)); i++)
+                {
+                    if (banners.Count > i)
+                        result.Add(banners[i]);
+                    if (news.Count > i && !br.FromStartNode)
+                        result.Add(news[i]);
+                }
+
+				if ( br.RequestType != AdForViewRequestType.FirstLaunchAndArticleBanner  
+					&& !_count_bottom_pixel_for.Contains(br.requestHeader.viewID) 
+					&& AdInternalController.HasAd()
+				)
+				{
+					var bottomPixels = AdInternalController.Ad.Ad.BottomPixel;
+
+					if (bottomPixels != null)
+					{
+						foreach (var pixel in bottomPixels)
+						{
+							if (BannersInternalController.BannerFits(pixel, br.TargetId, br.requestHeader.viewID, false))
+							{
+								int eventId = 0;
+								BannersInternalController.BannerShown(pixel.Id, eventId, pixel.PlatformId, br.requestHeader.viewID, br.TargetId);
+							}
+						}
+					}
+
+					_count_bottom_pixel_for.Add(br.requestHeader.viewID);
+					StatisticsHelper.SendStats(_context);
+				}
+			}
+			else if (banners.Count > 0)
+			{
+				result.Add(banners[0]);
+
+				if (br.RequestType == AdForViewRequestType.Main)
+				{
+					BasicTypesHelper.Shuffle(banners);
+					result.Add(banners[0]);
+				}
+			}
+
+			br.Items = result.ToArray();
+			br.FullScreenBanner = null;
+			
+			lock (_lock_object)
+			{
+				if (
+					br.RequestType != AdForViewRequestType.FirstLaunchAndArticleBanner 
+					&& br.RequestType != AdForViewRequestType.Main 
+					&& br.RequestType != AdForViewRequestType.Search
+					&& !_sent_fullscreen_banner_for.Contains(br.requestHeader.viewID)
+					&& AdInternalController.HasAd()
+				)
+				{
+                    List<BannerOrNews> fullscr = BannersInternalController.GetBanners(br.TargetId, 1, br.requestHeader.viewID,
+                        10, AdInternalController.Ad.Ad.FullScreen, true);
+
+					if (fullscr.Count > 0)
+					{
+						br.FullScreenBanner = fullscr[0].Banner;
+						br.FullScreenBanner.Type = BannerType.FullScreen;
+						_sent_fullscreen_banner_for.Add(br.requestHeader.viewID);
+					}
+					else if (!_count_fullscreen_pixel_for.Contains(br.requestHeader.viewID))
+                    {
+                        var banners2 = AdInternalController.Ad.Ad.FullScreenPixel;
+
+						if (banners2 != null)
+						{
+							foreach (var banner in banners2)
+							{
+								if (BannersInternalController.BannerFits(banner, br.TargetId, br.requestHeader.viewID, false))
+								{
+									int eventId = 10;
+
+									BannersInternalController.BannerShown(banner.Id, eventId, banner.PlatformId, br.requestHeader.viewID, br.TargetId);
+								}
+							}
+						}
+
+						_count_fullscreen_pixel_for.Add(br.requestHeader.viewID);
+						StatisticsHelper.SendStats(_context);
+					}
+				}
+			}
+
+            ReplyToUI<EvPutAdForView>(br);
+		}
+
+	    protected override void ErrorHandler(Exception E, JobQueueItem Item)
+	    {
+	        ReplyErrorToUi<EvPutAdForView>(Item.Parameters[0], E);
+	    }
+	}
+
+}

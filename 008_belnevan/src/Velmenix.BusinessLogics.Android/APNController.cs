@@ -1,0 +1,52 @@
+using System;
+
+using ConnectivityLayer;
+
+using Velmenix.DAL;
+using Velmenix.DALs;
+using Velmenix.LocalStorage;
+using Velmenix.Cache;
+
+using FenviNia.DataContracts.Tablet;
+
+namespace Velmenix.BusinessLogics
+{
+  public class APNController : ControllerBase, IJobController
+  {
+    public APNController ()
+    {
+    }
+
+    #region Контекст
+
+    protected override void DoWork(object[] oModel)
+    {
+      ModelAPNToken oModelAPNToken = this.GetModel<ModelAPNToken>(oModel);
+      APNDAL oAPNDAL= new APNDAL();
+      string prevToken = oModelAPNToken.token;
+      LocalSettingsStorage localSettings = new LocalSettingsStorage ();
+
+      if (oModelAPNToken.token != null && oModelAPNToken.token.Length != 0) {
+        localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, oModelAPNToken.token);
+        localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.appVersionCode, oModelAPNToken.version);
+
+        InformerContract info = oAPNDAL.SendAPNToken (prevToken);
+      }
+
+      oModelAPNToken.token = localSettings.GetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, string.Empty);
+      oModelAPNToken.version = localSettings.GetStringSetting (LocalSettingsStorage.SettingsKeys.appVersionCode, string.Empty);
+
+      if (oModelAPNToken.token == null || oModelAPNToken.token.Length == 0) {
+        throw new ArgumentException ("Нет сохраненного token для push notifications");
+      }
+
+      ReplyToUI<EvSendAPNTokenAnswer>(oModelAPNToken, 0);
+    }
+
+    protected override void ErrorHandler(Exception E, JobQueueItem Item)
+    {
+      ReplyErrorToUi<EvSendAPNTokenAnswer>(Item.Parameters[0], E);
+    }
+    #endregion
+  }
+}

@@ -1,0 +1,68 @@
+using System;
+
+using Velmenix.Cache;
+using Velmenix.DALs;
+
+using ConnectivityLayer;
+
+using FenviNia.DataContracts.Tablet;
+
+namespace Velmenix.BusinessLogics
+{
+  public class VideosController : ControllerBase, IJobController
+	{
+		public VideosController()
+		{
+		}
+
+    #region Context
+
+    internal static void CacheYoutubeVideo(VideoItemContract video)
+    {
+      if (video.Type != "youtube") {
+        Console.WriteLine("Ignore video with type " + video.Type);
+        return;
+      }
+
+      TimeLog.AddLogEntry("InfoLog", "Caching video " + video.Id + " with url " + video.Url);
+
+      OneVideoCache oneVideoCache = new OneVideoCache();
+      VideoContract cachedVideos = oneVideoCache.GetData(video.Id, true, String.Empty);
+
+      // не будем кэшировать видео, которое уже лежит в кэше
+      if (cachedVideos != null) {
+        return;
+      }
+
+      oneVideoCache.AddVideoItem(video);
+    }
+
+    private void CacheYoutubeVideos(VideosContract videos)
+    {
+      if (videos != null && videos.Videos != null) {
+        foreach (VideoItemContract video in videos.Videos) {
+          CacheYoutubeVideo(video);
+        }
+      }
+    }
+
+		protected override void DoWork(object[] oModel)
+		{
+      ModelVideos oVideos = GetModel<ModelVideos> (oModel);
+      VideosCache videosCache = new VideosCache();
+      VideosContract vs = videosCache.GetData (oVideos.node, oVideos.beforeDateUnixTime, oVideos.beforeVideoId, ModelCached (oVideos.requestHeader), oVideos.requestHeader.LastChangeId);
+
+      CacheYoutubeVideos(vs);
+
+      oVideos.Videos = vs;
+
+      ReplyToUI<EvPutVideos>(oVideos, 0);
+		}
+
+		protected override void ErrorHandler(Exception E, JobQueueItem Item)
+		{
+			ReplyErrorToUi<EvPutVideos>(Item.Parameters[0], E);
+		}
+    #endregion
+	}
+}

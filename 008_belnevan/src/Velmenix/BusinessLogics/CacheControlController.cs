@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ConnectivityLayer;
+using Velmenix.Cache;
+using Velmenix.LocalStorage;
+
+namespace Velmenix.BusinessLogics
+{
+	public class CacheControlController : ControllerBase, IJobController
+	{
+	
+		public CacheControlController()
+		{
+		}
+
+		protected override void DoWork(object[] oModel)
+		{
+			ModelCacheControl model = GetModel<ModelCacheControl>(oModel);
+			if (model.clearFavorites)	{
+				FavoritesStorage f=new FavoritesStorage();
+				f.DeleteAll();
+				CacheStorage cs = new CacheStorage();
+				cs.SetInFavoritesForAll(false);
+			}
+			if (model.clearCache)
+			{
+				List<int> cacheTypes = new List<int>();
+				for (int i = 0; i < 13; i++)
+				{
+					if (i != 4) { cacheTypes.Add(i); }
+				}
+				CacheStorage.ClearCache(cacheTypes.ToArray());
+				DownloadIssuesController.ClearDownloadedIssues();
+			}
+			model.cacheSizeMb = CacheStorage.GetSize();
+			ReplyToUI<EvCacheControlResponse>(model, 0);
+		}
+		protected override void ErrorHandler(Exception E, JobQueueItem Item)
+		{
+			ReplyErrorToUi<EvCacheControlResponse>(Item.Parameters[0], E);
+		}
+
+	}
+}

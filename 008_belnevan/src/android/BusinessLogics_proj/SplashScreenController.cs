@@ -1,0 +1,40 @@
+using System;
+using ConnectivityLayer;
+using Miretra.EventManager;
+using Velmenix.Cache;
+using Velmenix.CommonClasses;
+using Velmenix.LocalStorage;
+
+namespace Velmenix.BusinessLogics
+{
+	public class SplashScreenController : ControllerBase, IJobController
+	{
+		#region constructor
+
+		public SplashScreenController ()
+		{
+		}
+
+		#endregion
+
+		#region liskov
+
+		protected override void DoWork (object[] oModel)
+		{
+			ModelSplashScreen model = GetModel<ModelSplashScreen> (oModel);
+
+			PictureCache cache = new PictureCache();
+			model.URLs = cache.GetSplashUrls(model.Count);
+			ReplyToUI<EvPutSplashScreen> (model);
+		}
+
+
+
+		protected override void ErrorHandler (Exception E, JobQueueItem Item)
+		{
+			ReplyErrorToUi<EvPutSplashScreen> (Item.Parameters [0], E);
+		}
+
+		#endregion
+	}
+}

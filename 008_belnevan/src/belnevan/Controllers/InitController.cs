@@ -1,0 +1,117 @@
+using System;
+
+using Velmenix.CommonClasses;
+using ConnectivityLayer;
+using Miretra.EventManager;
+using Velmenix.DALs;
+using Velmenix.LocalStorage;
+using Miretra.Logger;
+using FenviNia;
+using Velmenix.Cache;
+
+namespace Velmenix.BusinessLogics
+{
+    public class InitController : ControllerBase, IJobController
+    {
+        ////for Android
+        private static Android.Content.Context _context = null;
+
+        public InitController(Android.Content.Context context)
+        {
+            _context = context;
+        }
+
+        void SystemInit()
+        {
+        }
+
+        static bool inited = false;
+        protected override void DoWork(object[] oModel)
+        {
+            ModelInit model = GetModel<ModelInit>(oModel);
+
+            if (ModelCached(model.requestHeader))
+            {
+                if (!inited)
+                {
+                    LocalStorageBase.Init();
+
+
+                    LocalSettingsStorage dbPreferences = new LocalSettingsStorage();
+                    string themePreference = dbPreferences.GetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, "0");
+                    //Keep the same DeviceID
+                    if (themePreference.Equals("0"))
+                    {
+                        themePreference = Android.Provider.Settings.Secure.GetString(_context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
+                        dbPreferences.SetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, themePreference);
+                    }
+                    HttpHeaderMoifierMessageInspector.AddStaticHeader("deviceid", themePreference);
+
+
+
+                    ServerSettingsCache.Init();
+                    ServerSettingsCache.LoadSettingsFromCache();
+
+                    SystemInit();
+
+                    if (model.androidType == AndroidType.MiniTablet)
+                    {
+                        FenviNia.ServiceClientFactory.ResetEndpoint(FenviNia.ServiceClientFactory.DeviceType.MiniTablet);
+                        Persistents.Device = DeviceType.MiniTablet;
+                    }
+                    else if (model.androidType == AndroidType.Tablet)
+                    {
+                        FenviNia.ServiceClientFactory.ResetEndpoint(FenviNia.ServiceClientFactory.DeviceType.Tablet);
+                        Persistents.Device = DeviceType.Tablet;
+                    }
+                    BannersStorage.Init();
+
+                    AdInternalController.Initialize();
+
+                    NewsInternalController.Initialize();
+
+                    GeneralDAL.UserId = dbPreferences.GetStringSetting(LocalSettingsStorage.SettingsKeys.UserId, null);
+                    HttpHeaderMoifierMessageInspector.AddStaticHeader("userid", GeneralDAL.UserId);
+
+                    model.canContinue = ServerSettingsCache.SettingsReady();
+                    if (model.canContinue)
+                    {
+                        CacheStorage.ClearCacheOnStartup(ServerSettingsCache.GetSettings().CacheLifeCycle);
+                    }
+
+                    DownloadIssuesController.Init();
+
+                    BannersInternalController.AttemptShowPromoBanners();
+                }
+                else
+                {
+                    model.canContinue = true;
+
+                    ModelSystemEvent modelSystemEvent = new ModelSystemEvent();
+                    modelSystemEvent.Event = SystemEventType.ShowNewsBanner;
+
+                    EvGetSystemEvent systemEvent = new EvGetSystemEvent(null, 0, 0, modelSystemEvent);
+                    EvOperator.Instance.AddEvent(systemEvent);
+                }
+
+                if (model.canContinue)
+                    inited = true;
+            }
+            else
+            {
+                ServerSettingsCache.LoadSettingsFromServer();
+                RestoreController.GetIssuesFromVelmenixOnly();
+
+                model.canContinue = ServerSettingsCache.SettingsReady();
+                if (model.canContinue)
+                    inited = true;
+            }
+            ReplyToUI<EvInitialized>(model, ReplyToUIOptions.Normal);
+        }
+
+        protected override void ErrorHandler(Exception E, JobQueueItem Item)
+        {
+            ReplyErrorToUi<EvInitialized>(Item.Parameters[0], E);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using ProtoBuf;
+using FenviNia.DataContracts.Tablet;
+using Velmenix.CommonClasses;
+
+namespace Velmenix.Cache
+{
+	public class CacheManager
+	{
+	}
+}

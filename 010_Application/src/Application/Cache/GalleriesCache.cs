@@ -1,0 +1,37 @@
+using Velmenix.DALs;
+using FenviNia.DataContracts.Tablet;
+using Velmenix.CommonClasses;
+
+namespace Velmenix.Cache
+{
+	public class GalleriesCache : CacheBase<GalleriesDAL>
+	{
+
+		public GalleriesContract GetData (string node, long beforeDateUnixTime, int beforeDocument, bool cached, string hash)
+		{
+			if (string.IsNullOrEmpty (node)) {
+				return null;
+			}
+			if (beforeDateUnixTime > 0 || beforeDocument > 0) {
+				if (cached) {
+					return null;
+				} else {
+					GalleriesContract response = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
+					return response;
+				}
+			}
+			if (cached) {
+				GalleriesContract response = GetFromStorage<GalleriesContract> (node, (int)CacheEntityType.Gallerys);
+				return response;
+			}
+			GalleriesContract gal = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
+			string newHash = gal.Technik.ServerInfo.LastChangeId;
+			if (gal.Galleries != null) {
+				if (newHash != hash) {
+					PutToStorage<GalleriesContract> (node, (int)CacheEntityType.Gallerys, newHash, null, gal);
+				}
+			}
+			return gal;
+		}
+	}
+}
