@@ -363,23 +363,23 @@ namespace FenviNia
            
         }
 
-        public static void ResetEndpoint(Velmenix.CommonClasses.SystemHelper.DeviceType type)
+        public static void ResetEndpoint(Velmenix.CommonClasses.DeviceType type)
         {
             switch (type) {
                 
-                case Velmenix.CommonClasses.SystemHelper.DeviceType.iPad:
+                case Velmenix.CommonClasses.DeviceType.iPad:
                     endpoint = "http://feeds.newsdesk.example/services/iPad.svc";
                     break;
-                case Velmenix.CommonClasses.SystemHelper.DeviceType.iPhone:
+                case Velmenix.CommonClasses.DeviceType.iPhone:
                     endpoint = "http://feeds.newsdesk.example/services/iphone_gs.svc";
                     break;
-                case Velmenix.CommonClasses.SystemHelper.DeviceType.iPadDebug:
+                case Velmenix.CommonClasses.DeviceType.iPadDebug:
                     endpoint = "http://feeds.newsdesk.example/servicestest/iPad.svc";
                     break;
-                case Velmenix.CommonClasses.SystemHelper.DeviceType.AndroidPhone:
+                case Velmenix.CommonClasses.DeviceType.AndroidPhone:
                     endpoint = "http://feeds.newsdesk.example/services/android-phone.svc";
                     break;
-                case Velmenix.CommonClasses.SystemHelper.DeviceType.AndroidTablet:
+                case Velmenix.CommonClasses.DeviceType.AndroidTablet:
                     endpoint = "http://feeds.newsdesk.example/services/android-tablet.svc";
                     break;
                 
@@ -420,6 +420,10 @@ namespace FenviNia
 
         private static EndpointAddress CreateEndpointAddress(string serviceUrl)
         {
+            // VELMENIX_SERVICE_URL (e.g. http://127.0.0.1:8080) points the client at another host
+            string serviceHost = Environment.GetEnvironmentVariable("VELMENIX_SERVICE_URL");
+            if (!string.IsNullOrEmpty(serviceHost))
+                serviceUrl = serviceUrl.Replace("http://feeds.newsdesk.example", serviceHost.TrimEnd('/'));
             return new EndpointAddress(serviceUrl);
         }
     }
