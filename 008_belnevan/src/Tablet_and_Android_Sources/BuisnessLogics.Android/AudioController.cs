@@ -29,7 +29,7 @@ namespace Velmenix.BusinessLogics
 		{			
 			ModelAudio model = GetModel<ModelAudio>(oModel);
 			LocalStorage.FavoritesStorage favoriteStorage = new LocalStorage.FavoritesStorage();
-			model.InFavorites = favoriteStorage.Present(model.AudioId.ToString(), (int)FavoritesType.Audio);
+			model.InFavorites = favoriteStorage.Present(model.AudioId.ToString(), (int)FavoriteType.Audio);
 
 			AudioCache cache = new AudioCache();
 				model.Audio = cache.GetData(model.AudioId, ModelCached(model.requestHeader), model.requestHeader.LastChangeId);

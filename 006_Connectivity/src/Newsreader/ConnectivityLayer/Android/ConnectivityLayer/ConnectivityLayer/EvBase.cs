@@ -1,5 +1,4 @@
 using Miretra.EventManager;
-using Com.Miretra.Mdtv.ModelClasses;
 
 namespace ConnectivityLayer
 {
@@ -511,6 +510,60 @@ namespace ConnectivityLayer
     public class EvPutVideos : EvBase
     {
         public EvPutVideos(object sender, int errorCode, int requestId, ModelVideos responseData)
+            : base(sender, errorCode, requestId)
+        {
+            _responseData = responseData;
+        }
+    }
+
+    public class EvGetDownloadIssues : EvBase
+    {
+        public EvGetDownloadIssues(object sender, int errorCode, int requestId, ModelDownloadIssues requestData)
+            : base(sender, errorCode, requestId)
+        {
+            _requestData = requestData;
+        }
+    }
+
+    public class EvPutDownloadIssues : EvBase
+    {
+        public EvPutDownloadIssues(object sender, int errorCode, int requestId, ModelDownloadIssues responseData)
+            : base(sender, errorCode, requestId)
+        {
+            _responseData = responseData;
+        }
+    }
+
+    public class EvGetSystemEvent : EvBase
+    {
+        public EvGetSystemEvent(object sender, int errorCode, int requestId, ModelSystemEvent requestData)
+            : base(sender, errorCode, requestId)
+        {
+            _requestData = requestData;
+        }
+    }
+
+    public class EvPutSystemEvent : EvBase
+    {
+        public EvPutSystemEvent(object sender, int errorCode, int requestId, ModelSystemEvent responseData)
+            : base(sender, errorCode, requestId)
+        {
+            _responseData = responseData;
+        }
+    }
+
+    public class EvSendAPNToken : EvBase
+    {
+        public EvSendAPNToken(object sender, int errorCode, int requestId, ModelAPNToken requestData)
+            : base(sender, errorCode, requestId)
+        {
+            _requestData = requestData;
+        }
+    }
+
+    public class EvSendAPNTokenAnswer : EvBase
+    {
+        public EvSendAPNTokenAnswer(object sender, int errorCode, int requestId, ModelAPNToken responseData)
             : base(sender, errorCode, requestId)
         {
             _responseData = responseData;

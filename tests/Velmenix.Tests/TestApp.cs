@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Android.Content;
+using Android.Support.V4.Content;
+using ConnectivityLayer;
+using Miretra.EventManager;
+using ProtoBuf;
+
+namespace Velmenix.Tests
+{
+    /// <summary>
+    /// The program as the tests drive it: started once per test run, talked to through broadcasts as the UI does.
+    /// </summary>
+    public static class TestApp
+    {
+        static readonly object startLock = new object();
+        static Context context;
+
+        public static Context Context
+        {
+            get
+            {
+                lock (startLock)
+                {
+                    if (context == null)
+                    {
+                        context = new Context();
+                        ConnectivityEventsController.InitController(new ConnectivityAndroidEventsController(context));
+                    }
+                    return context;
+                }
+            }
+        }
+
+        public static byte[] ToBytes(object model)
+        {
+            var stream = new MemoryStream();
+            Serializer.NonGeneric.Serialize(stream, model);
+            return stream.ToArray();
+        }
+
+        public static T FromBytes<T>(byte[] bytes)
+        {
+            return Serializer.Deserialize<T>(new MemoryStream(bytes));
+        }
+
+        /// <summary>
+        /// Sends a request as the UI does: a broadcast named after the request event, carrying the model's bytes.
+        /// </summary>
+        public static void Send(string eventName, object model)
+        {
+            var intent = new Intent(eventName);
+            intent.PutExtra("data", ToBytes(model));
+            LocalBroadcastManager.GetInstance(Context).SendBroadcast(intent);
+        }
+    }
+
+    /// <summary>
+    /// Items arriving from other threads, taken in order with a timeout.
+    /// </summary>
+    public class Inbox<T>
+    {
+        readonly List<T> items = new List<T>();
+
+        public void Add(T item)
+        {
+            lock (items) { items.Add(item); Monitor.PulseAll(items); }
+        }
+
+        public int Count
+        {
+            get { lock (items) return items.Count; }
+        }
+
+        public T Next(int seconds = 20)
+        {
+            lock (items)
+            {
+                DateTime until = DateTime.Now.AddSeconds(seconds);
+                while (items.Count == 0 && DateTime.Now < until)
+                    Monitor.Wait(items, 100);
+                if (items.Count == 0)
+                    throw new TimeoutException("nothing arrived in " + seconds + " s");
+                T first = items[0];
+                items.RemoveAt(0);
+                return first;
+            }
+        }
+    }
+
+    /// <summary>
+    /// A receiver of the broadcasts of one action, as the UI registers them.
+    /// </summary>
+    public class BroadcastCollector : BroadcastReceiver, IDisposable
+    {
+        public readonly Inbox<byte[]> Received = new Inbox<byte[]>();
+
+        public BroadcastCollector(string action)
+        {
+            LocalBroadcastManager.GetInstance(TestApp.Context).RegisterReceiver(this, new IntentFilter(action));
+        }
+
+        public override void OnReceive(Context context, Intent intent)
+        {
+            Received.Add(intent.GetByteArrayExtra("data"));
+        }
+
+        /// <summary>
+        /// The model of the next broadcast.
+        /// </summary>
+        public T Next<T>(int seconds = 20)
+        {
+            return TestApp.FromBytes<T>(Received.Next(seconds));
+        }
+
+        public void Dispose()
+        {
+            LocalBroadcastManager.GetInstance(TestApp.Context).UnregisterReceiver(this);
+        }
+    }
+
+    /// <summary>
+    /// An event handler that keeps the events of one type.
+    /// </summary>
+    public class EventCollector<T> : IEvHandler, IDisposable where T : EvBase
+    {
+        public readonly Inbox<T> Received = new Inbox<T>();
+
+        public EventCollector()
+        {
+            HandlerOperator.Instance.AddHandler(this);
+        }
+
+        public void HandleAppEvent(EvBase appEvent)
+        {
+            if (appEvent is T)
+                Received.Add((T)appEvent);
+        }
+
+        public T Next(int seconds = 20)
+        {
+            return Received.Next(seconds);
+        }
+
+        public void Dispose()
+        {
+            HandlerOperator.Instance.RemoveHandler(this);
+        }
+    }
+}
