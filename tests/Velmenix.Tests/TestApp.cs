@@ -18,6 +18,27 @@ namespace Velmenix.Tests
         static readonly object startLock = new object();
         static Context context;
 
+        /// <summary>
+        /// The home and temp folders of the test run (test.runsettings), emptied once at start.
+        /// </summary>
+        static TestApp()
+        {
+            foreach (string folder in new[] { Environment.GetFolderPath(Environment.SpecialFolder.Personal), Path.GetTempPath() })
+            {
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+                Directory.CreateDirectory(folder);
+            }
+        }
+
+        /// <summary>
+        /// The local storage, with its schema created.
+        /// </summary>
+        public static void InitStorage()
+        {
+            Velmenix.LocalStorage.LocalStorageBase.Init();
+        }
+
         public static Context Context
         {
             get

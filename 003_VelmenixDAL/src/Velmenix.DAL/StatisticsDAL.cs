@@ -4,7 +4,7 @@ using FenviNia.DataContracts.Tablet;
 
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel;
-using Velmenix.CommonClasses.SystemHelper;
+using static Velmenix.CommonClasses.SystemHelper;
 using System.ServiceModel.Description;
 
 namespace Velmenix.DALs

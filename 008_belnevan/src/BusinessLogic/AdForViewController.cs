@@ -14,7 +14,6 @@ using Android.App;
 using Android.Runtime;
 using Android.Content;
 using Android.Support.V4.Content;
-using Android.Widget;
 
 namespace Velmenix.BusinessLogics
 {

@@ -25,7 +25,7 @@ namespace Velmenix.BusinessLogics
 		private object[] _parameters;
 	    public object[] Parameters { get { return _parameters; } }
 
-	    private JobModelInfo _model_info = null;
+	    private JobModelInfo _model_info;
 
 	    public JobModelInfo ModelInfo
 	    {

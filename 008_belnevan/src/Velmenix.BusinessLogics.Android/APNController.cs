@@ -2,7 +2,6 @@ using System;
 
 using ConnectivityLayer;
 
-using Velmenix.DAL;
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
 using Velmenix.Cache;

@@ -1,6 +1,5 @@
 namespace Velmenix.BusinessLogics
 {
-  using Miretra.EventManager.Events;
 
   public delegate void WorkerProcDelegate(params object[] args);
   public delegate void ErrorHandlerDelegate(System.Exception E, JobQueueItem Item);

@@ -9,7 +9,7 @@ using Velmenix.LocalStorage;
 using Velmenix.CommonClasses;
 using ConnectivityLayer;
 using FenviNia.DataContracts.Tablet;
-using Velmenix.CommonClasses.SystemHelper;
+using static Velmenix.CommonClasses.SystemHelper;
 using System.ServiceModel.Dispatcher;
 
 using Newtonsoft.Json;

@@ -150,7 +150,7 @@ namespace Velmenix.LocalStorage {
 		public static int GetSize() {
 			var fi = new System.IO.FileInfo(GetDbFilename());
 			if (fi.Exists) {
-				return (int)((ulong)(fi.Length + PictureCache.GetSize()) / (1024 * 1024));
+				return (int)(((ulong)fi.Length + PictureCache.GetSize()) / (1024 * 1024));
 			}
 			return 0;
 		}

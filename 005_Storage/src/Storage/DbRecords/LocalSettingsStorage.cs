@@ -9,7 +9,15 @@ namespace Velmenix.LocalStorage {
 			DeviceId = 4,
 			AndroidDeviceType = 5,
 			PNtoken = 6,
-			PNversion = 7
+			PNversion = 7,
+			GCMAppId = 8,
+			// other names of the keys above
+			Region = RegionId,
+			AndroidType = AndroidDeviceType,
+			NEW_ANDROID_TYPE = AndroidDeviceType,
+			DevideId = DeviceId,
+			pushNotificationsToken = PNtoken,
+			appVersionCode = PNversion
 		}
 
 		public LocalSettingsStorage() {

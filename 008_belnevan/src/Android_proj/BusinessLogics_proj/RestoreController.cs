@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Android.Accounts;
 using ConnectivityLayer;
 using Miretra.EventManager;
 using FenviNia.DataContracts.Tablet;
@@ -82,7 +81,7 @@ namespace Velmenix.BusinessLogics
 			var receipt = IABController.GetRestoredTransactions();
 			if(receipt.transactions == null || receipt.transactions.Count == 0)
 			{
-				if(receipt.error != IABController.ServiceError.NoError)
+				if(receipt.error != PurchaseError.PurchaseOk)
 					throw new PurchaseException("Google Play: ошибка восстнаволения покупок", false);
 			}
 
@@ -110,7 +109,7 @@ namespace Velmenix.BusinessLogics
 			var receipt = IABController.GetRestoredTransactions();
 			if(receipt.transactions == null || receipt.transactions.Count == 0)
 			{
-				if(receipt.error != IABController.ServiceError.NoError)
+				if(receipt.error != PurchaseError.PurchaseOk)
 					throw new PurchaseException("Google Play: ошибка восстановления покупок", false);
 				else throw new PurchaseException("Google Play: для данного id не было совершено покупок", false);
 			}

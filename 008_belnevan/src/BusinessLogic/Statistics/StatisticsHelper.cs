@@ -12,7 +12,6 @@ using Velmenix.CommonClasses;
 
 using Android;
 using Android.Content;
-using Android.Telephony;
 using Android.Provider;
 
 

@@ -1,10 +1,8 @@
 using ConnectivityLayer;
 using Velmenix.CommonClasses;
 using Velmenix.Cache;
-using Velmenix.HTTP;
 using System;
 
-using Android.Net;
 using Android.Content;
 
 namespace Velmenix.BusinessLogics

@@ -2,7 +2,6 @@ using System;
 using ConnectivityLayer;
 using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
-using Velmenix.DAL;
 using Velmenix.DALs;
 using Velmenix.Cache;
 using Velmenix.LocalStorage;

@@ -11,6 +11,11 @@ using Velmenix.Cache;
 
 namespace Velmenix.BusinessLogics
 {
+	public enum ReplyToUIOptions
+	{
+		Normal = 0
+	}
+
 	public class ControllerBase : IJobController
 	{
 		virtual protected void DoWork(object[] parameters)
@@ -225,10 +230,15 @@ namespace Velmenix.BusinessLogics
 			}
 		}
 
-		protected void ReplyToUI<EvType>(object Parameter, int ErrorCode) where EvType : EvBase
+		protected void ReplyToUI<EvType>(object Parameter, int ErrorCode = 0) where EvType : EvBase
 		{
 			EvType Msg = (EvType)System.Activator.CreateInstance(typeof(EvType), null, ErrorCode, this.GetHashCode(), Parameter);
 			EvOperator.Instance.AddEvent(Msg, false);
+		}
+
+		protected void ReplyToUI<EvType>(object Parameter, ReplyToUIOptions Options) where EvType : EvBase
+		{
+			ReplyToUI<EvType>(Parameter, (int)Options);
 		}
 
 		protected string SerializeParameter(object param)

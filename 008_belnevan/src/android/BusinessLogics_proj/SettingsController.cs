@@ -54,12 +54,12 @@ namespace Velmenix.BusinessLogics
 				(AndroidType)_storage.GetIntSetting (LocalSettingsStorage.SettingsKeys.AndroidType, 0);
 			if(model.androidType == AndroidType.ATV)
 			{
-				FenviNia.ServiceClientFactory.ResetEndpoint(SystemHelper.DeviceType.AndroidATV);
+				FenviNia.ServiceClientFactory.ResetEndpoint(DeviceType.AndroidATV);
 				Persistents.Device = DeviceType.AndroidATV;
 			}
 			else
 			{
-				FenviNia.ServiceClientFactory.ResetEndpoint(SystemHelper.DeviceType.AndroidTablet);
+				FenviNia.ServiceClientFactory.ResetEndpoint(DeviceType.AndroidTablet);
 				Persistents.Device = DeviceType.AndroidTablet;
 			}
 			model.serverSettings = ServerSettingsCache.GetSettings ();

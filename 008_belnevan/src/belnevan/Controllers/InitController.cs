@@ -14,9 +14,9 @@ namespace Velmenix.BusinessLogics
     public class InitController : ControllerBase, IJobController
     {
         ////for Android
-        private static Android.Content.Context _context = null;
+        private static global::Android.Content.Context _context = null;
 
-        public InitController(Android.Content.Context context)
+        public InitController(global::Android.Content.Context context)
         {
             _context = context;
         }
@@ -42,7 +42,7 @@ namespace Velmenix.BusinessLogics
                     //Keep the same DeviceID
                     if (themePreference.Equals("0"))
                     {
-                        themePreference = Android.Provider.Settings.Secure.GetString(_context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
+                        themePreference = global::Android.Provider.Settings.Secure.GetString(_context.ContentResolver, global::Android.Provider.Settings.Secure.AndroidId);
                         dbPreferences.SetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, themePreference);
                     }
                     HttpHeaderMoifierMessageInspector.AddStaticHeader("deviceid", themePreference);
@@ -56,12 +56,12 @@ namespace Velmenix.BusinessLogics
 
                     if (model.androidType == AndroidType.MiniTablet)
                     {
-                        FenviNia.ServiceClientFactory.ResetEndpoint(FenviNia.ServiceClientFactory.DeviceType.MiniTablet);
+                        FenviNia.ServiceClientFactory.ResetEndpoint(DeviceType.MiniTablet);
                         Persistents.Device = DeviceType.MiniTablet;
                     }
                     else if (model.androidType == AndroidType.Tablet)
                     {
-                        FenviNia.ServiceClientFactory.ResetEndpoint(FenviNia.ServiceClientFactory.DeviceType.Tablet);
+                        FenviNia.ServiceClientFactory.ResetEndpoint(DeviceType.Tablet);
                         Persistents.Device = DeviceType.Tablet;
                     }
                     BannersStorage.Init();

@@ -182,14 +182,14 @@ namespace Velmenix.BusinessLogics
 
             HttpHeaderMoifierMessageInspector.AddStaticHeader("osname", "Android OS");
 
-            HttpHeaderMoifierMessageInspector.AddStaticHeader("osversion",Android.OS.Build.VERSION.Release);
+            HttpHeaderMoifierMessageInspector.AddStaticHeader("osversion",global::Android.OS.Build.VERSION.Release);
 
 
             HttpHeaderMoifierMessageInspector.AddStaticHeader("langv", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
-            HttpHeaderMoifierMessageInspector.AddStaticHeader("dtype", Android.OS.Build.Device);
+            HttpHeaderMoifierMessageInspector.AddStaticHeader("dtype", global::Android.OS.Build.Device);
         }
         #pragma warning restore 162
-        public static void InitController(Android.Content.Context context)
+        public static void InitController(global::Android.Content.Context context)
         {
 	        _context = context;
 

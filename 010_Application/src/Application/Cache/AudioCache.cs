@@ -1,5 +1,4 @@
 using Velmenix.DALs;
-using FenviNia.ProxyWCFExtensions;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.CommonClasses;
 

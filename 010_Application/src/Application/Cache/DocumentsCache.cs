@@ -1,5 +1,4 @@
 using Velmenix.DALs;
-using FenviNia.ProxyWCFExtensions;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.CommonClasses;
 
@@ -7,7 +6,7 @@ namespace Velmenix.Cache
 {
 	public class DocumentsCache : CacheBase<DocumentDAL>
 	{
-		public DocumentContract GetData (int Id, bool cached, string lastChangeId)
+		public DocumentContract GetData (int Id, bool cached, string lastChangeId = null)
 		{
 			if (cached) {
 				return GetFromStorage<DocumentContract> (Id.ToString (), (int)CacheEntityType.Document);

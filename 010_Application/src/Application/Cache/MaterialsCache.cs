@@ -7,7 +7,7 @@ namespace Velmenix.Cache
 	public class MaterialsCache : CacheBase<MaterialsDAL>
 	{
 
-		public GroupedDocumentsContract GetData (string nodeID, long beforeDateUnixTime, int beforeDocument, bool cached, string hash)
+		public GroupedDocumentsContract GetData (string nodeID, long beforeDateUnixTime, int beforeDocument, bool cached, string hash = null)
 		{
 			if (beforeDateUnixTime > 0 || beforeDocument > 0 || string.IsNullOrWhiteSpace (nodeID)) {
 				if (cached) {

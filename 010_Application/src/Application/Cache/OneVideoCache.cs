@@ -1,6 +1,5 @@
 using Velmenix.DALs;
 using FenviNia.DataContracts.Tablet;
-using FenviNia.ProxyWCFExtensions;
 using Velmenix.CommonClasses;
 
 namespace Velmenix.Cache
