@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using Android.App;
 using Android.Content;
 using Android.Support.V4.Content;
 using ConnectivityLayer;
 using Miretra.EventManager;
 using ProtoBuf;
+using Velmenix.Android;
 
 namespace Velmenix.Tests
 {
@@ -16,7 +18,7 @@ namespace Velmenix.Tests
     public static class TestApp
     {
         static readonly object startLock = new object();
-        static Context context;
+        static SplashScreenActivity activity;
 
         /// <summary>
         /// The home and temp folders of the test run (test.runsettings), emptied once at start.
@@ -39,20 +41,28 @@ namespace Velmenix.Tests
             Velmenix.LocalStorage.LocalStorageBase.Init();
         }
 
-        public static Context Context
+        /// <summary>
+        /// The program, started as Android starts it: SplashScreenActivity created and its OnCreate run.
+        /// </summary>
+        public static SplashScreenActivity Activity
         {
             get
             {
                 lock (startLock)
                 {
-                    if (context == null)
+                    if (activity == null)
                     {
-                        context = new Context();
-                        ConnectivityEventsController.InitController(new ConnectivityAndroidEventsController(context));
+                        activity = Instrumentation.NewActivity<SplashScreenActivity>();
+                        Instrumentation.CallActivityOnCreate(activity, null);
                     }
-                    return context;
+                    return activity;
                 }
             }
+        }
+
+        public static Context Context
+        {
+            get { return Activity; }
         }
 
         public static byte[] ToBytes(object model)

@@ -10,38 +10,11 @@ namespace Velmenix.Android {
 		}
 		
 		public static void UpdateIdValues() {
-			global::ConnectivityLayer.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Miretra.EventManager.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Miretra.Logger.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
+			global::Miretra.EventManager.Android.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
 			global::Velmenix.BusinessLogics.Android.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Velmenix.Cache.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Velmenix.CommonClasses.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Velmenix.DALs.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Velmenix.LocalStorage.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::FenviNia.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
-			global::Xamarin.Android.NUnitLite.Resource.Id.OptionHostName = global::Velmenix.Android.Resource.Id.OptionHostName;
-			global::Xamarin.Android.NUnitLite.Resource.Id.OptionPort = global::Velmenix.Android.Resource.Id.OptionPort;
-			global::Xamarin.Android.NUnitLite.Resource.Id.OptionRemoteServer = global::Velmenix.Android.Resource.Id.OptionRemoteServer;
-			global::Xamarin.Android.NUnitLite.Resource.Id.OptionsButton = global::Velmenix.Android.Resource.Id.OptionsButton;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultFullName = global::Velmenix.Android.Resource.Id.ResultFullName;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultMessage = global::Velmenix.Android.Resource.Id.ResultMessage;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultResultState = global::Velmenix.Android.Resource.Id.ResultResultState;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultRunSingleMethodTest = global::Velmenix.Android.Resource.Id.ResultRunSingleMethodTest;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultStackTrace = global::Velmenix.Android.Resource.Id.ResultStackTrace;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsFailed = global::Velmenix.Android.Resource.Id.ResultsFailed;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsId = global::Velmenix.Android.Resource.Id.ResultsId;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsIgnored = global::Velmenix.Android.Resource.Id.ResultsIgnored;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsInconclusive = global::Velmenix.Android.Resource.Id.ResultsInconclusive;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsMessage = global::Velmenix.Android.Resource.Id.ResultsMessage;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsPassed = global::Velmenix.Android.Resource.Id.ResultsPassed;
-			global::Xamarin.Android.NUnitLite.Resource.Id.ResultsResult = global::Velmenix.Android.Resource.Id.ResultsResult;
-			global::Xamarin.Android.NUnitLite.Resource.Id.RunTestsButton = global::Velmenix.Android.Resource.Id.RunTestsButton;
-			global::Xamarin.Android.NUnitLite.Resource.Id.TestSuiteListView = global::Velmenix.Android.Resource.Id.TestSuiteListView;
-			global::Xamarin.Android.NUnitLite.Resource.Layout.options = global::Velmenix.Android.Resource.Layout.options;
-			global::Xamarin.Android.NUnitLite.Resource.Layout.results = global::Velmenix.Android.Resource.Layout.results;
-			global::Xamarin.Android.NUnitLite.Resource.Layout.test_result = global::Velmenix.Android.Resource.Layout.test_result;
-			global::Xamarin.Android.NUnitLite.Resource.Layout.test_suite = global::Velmenix.Android.Resource.Layout.test_suite;
-			global::Xamarin.InAppBilling.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
+			global::Velmenix.Cache.Android.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
+			global::Velmenix.LocalStorage.Android.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
+			global::Velmenix.ServiceFacade.Android.Resource.String.library_name = global::Velmenix.Android.Resource.String.library_name;
 		}
 		
 		public Resource() {
