@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Web;
 using System.Text;
 using System.Xml;
 using Newtonsoft.Json;
@@ -174,6 +176,79 @@ namespace Velmenix.CommonClasses
             {
                 string json = Encoding.UTF8.GetString(RawBodyWriter.Read(message));
                 return JsonConvert.DeserializeObject(json, replyType);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Writes the JSON bodies of the client's POST operations with DataContractJsonSerializer: Mono's own formatter
+    /// writes them with the contract's XML namespace and fails.
+    /// </summary>
+    public class JsonBodyBehavior : IEndpointBehavior
+    {
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            foreach (OperationDescription operation in endpoint.Contract.Operations)
+            {
+                if (operation.Behaviors.Find<WebInvokeAttribute>() == null)
+                    continue;
+                ClientOperation clientOperation = clientRuntime.Operations[operation.Name];
+                clientOperation.Formatter = new BodyFormatter(clientOperation.Formatter, operation.Messages[0].Body.Parts[0].Type);
+            }
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
+        {
+        }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+        }
+
+        public void Validate(ServiceEndpoint endpoint)
+        {
+        }
+
+        class BodyFormatter : IClientMessageFormatter
+        {
+            readonly IClientMessageFormatter inner;
+            readonly Type bodyType;
+
+            public BodyFormatter(IClientMessageFormatter inner, Type bodyType)
+            {
+                this.inner = inner;
+                this.bodyType = bodyType;
+            }
+
+            public Message SerializeRequest(MessageVersion messageVersion, object[] parameters)
+            {
+                Message original = inner.SerializeRequest(messageVersion, parameters);
+                Message request = Message.CreateMessage(original.Version, original.Headers.Action, new ContractBodyWriter(parameters[0], bodyType));
+                request.Headers.CopyHeadersFrom(original);
+                request.Properties.CopyProperties(original.Properties);
+                return request;
+            }
+
+            public object DeserializeReply(Message message, object[] parameters)
+            {
+                return inner.DeserializeReply(message, parameters);
+            }
+        }
+
+        class ContractBodyWriter : BodyWriter
+        {
+            readonly object body;
+            readonly Type bodyType;
+
+            public ContractBodyWriter(object body, Type bodyType) : base(true)
+            {
+                this.body = body;
+                this.bodyType = bodyType;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                new DataContractJsonSerializer(bodyType).WriteObject(writer, body);
             }
         }
     }

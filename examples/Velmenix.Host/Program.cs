@@ -20,8 +20,7 @@ namespace Velmenix.Host
     /// <summary>
     /// Starts the app as the Android host does (creates SplashScreenActivity and runs OnCreate) and plays the UI's part:
     /// each line of standard input, {"event":"EvGetNews","model":{...}}, is sent as the broadcast the UI sends, and every
-    /// broadcast the app sends back is printed as one JSON line. At the end of the input it waits for the replies still
-    /// due, then ends.
+    /// broadcast the app sends back is printed as one JSON line. It ends at the end of its input.
     /// </summary>
     public static class Program
     {
@@ -63,6 +62,7 @@ namespace Velmenix.Host
                     var intent = new Intent(name);
                     intent.PutExtra("data", buffer.ToArray());
                     broadcasts.SendBroadcast(intent);
+                    WaitForReplies();
                 }
                 catch (Exception e)
                 {
@@ -70,13 +70,20 @@ namespace Velmenix.Host
                 }
             }
 
-            DateTime until = DateTime.Now.AddSeconds(60);
-            while (Volatile.Read(ref repliesDue) > 0 && DateTime.Now < until)
-                Thread.Sleep(100);
-            Thread.Sleep(500);
             output.Flush();
             Environment.Exit(0);
             return 0;
+        }
+
+        /// <summary>
+        /// Requests are handled one at a time: the next line is read once the reply due has come (or a minute passed).
+        /// </summary>
+        static void WaitForReplies()
+        {
+            DateTime until = DateTime.Now.AddSeconds(60);
+            while (Volatile.Read(ref repliesDue) > 0 && DateTime.Now < until)
+                Thread.Sleep(20);
+            Volatile.Write(ref repliesDue, 0);
         }
 
         /// <summary>

@@ -12,20 +12,16 @@ namespace Velmenix.Tests
         [Fact]
         public void RequestBroadcastBecomesTheRequestEventWithTheSameModel()
         {
-            using (var events = new EventCollector<EvGetNews>())
+            using (var events = new EventCollector<EvGetNewsShown>())
             {
-                TestApp.Send("EvGetNews", new ModelNews
+                TestApp.Send("EvGetNewsShown", new ModelNewsShown
                 {
                     requestHeader = new RequestHeader { viewID = 7, fromCache = true, LastChangeId = "15" },
-                    nodeID = "news",
-                    beforeDocumentId = 5,
-                    beforeDateUnixTime = 1700000000
+                    Ids = new List<int> { 3, 4 }
                 });
 
-                var model = (ModelNews)events.Next()._requestData;
-                Assert.Equal("news", model.nodeID);
-                Assert.Equal(5, model.beforeDocumentId);
-                Assert.Equal(1700000000, model.beforeDateUnixTime);
+                var model = (ModelNewsShown)events.Next()._requestData;
+                Assert.Equal(new[] { 3, 4 }, model.Ids);
                 Assert.Equal(7u, model.requestHeader.viewID);
                 Assert.True(model.requestHeader.fromCache);
                 Assert.Equal("15", model.requestHeader.LastChangeId);

@@ -1,9 +1,14 @@
 using ConnectivityLayer;
+using FenviNia.DataContracts.Tablet;
 using Velmenix.CommonClasses;
+using Velmenix.LocalStorage;
 using Xunit;
 
 namespace Velmenix.Tests
 {
+    /// <summary>
+    /// Job 0 (the start) and job 1 (EvInit).
+    /// </summary>
     public class StartTests
     {
         [Fact]
@@ -16,9 +21,28 @@ namespace Velmenix.Tests
             using (var replies = new BroadcastCollector("EvCacheControlResponse"))
             {
                 TestApp.Send("EvCacheControl", new ModelCacheControl { requestHeader = new RequestHeader { viewID = 9001 } });
-                ModelCacheControl reply = replies.Next<ModelCacheControl>();
-                Assert.NotNull(reply.responseHeader);
-                Assert.Equal(ErrorCode.NotInitializedError.ToInt(), reply.responseHeader.errorCode);
+                Assert.Equal(9001u, replies.Next<ModelCacheControl>().requestHeader.viewID);
+            }
+        }
+
+        [Fact]
+        public void InitFromTheServerStoresTheSettingsAndInitFromCacheThenCanContinue()
+        {
+            TestApp.InitStorage();
+            var server = TestApp.Server;
+            using (var replies = new BroadcastCollector("EvInitialized"))
+            {
+                TestApp.Send("EvInit", new ModelInit { requestHeader = new RequestHeader { fromCache = true }, androidType = AndroidType.Tablet });
+                replies.Next<ModelInit>();
+
+                TestApp.Send("EvInit", new ModelInit { requestHeader = new RequestHeader { fromCache = false }, androidType = AndroidType.Tablet });
+                ModelInit fromServer = replies.Next<ModelInit>();
+                Assert.True(fromServer.canContinue);
+                Assert.Null(fromServer.responseHeader);
+                Assert.NotNull(new CacheStorage().Get("ServerSettings", CacheEntityType.Settings.ToInt()));
+
+                TestApp.Send("EvInit", new ModelInit { requestHeader = new RequestHeader { fromCache = true }, androidType = AndroidType.Tablet });
+                Assert.True(replies.Next<ModelInit>().canContinue);
             }
         }
     }

@@ -9,6 +9,7 @@ using ConnectivityLayer;
 using Miretra.EventManager;
 using ProtoBuf;
 using Velmenix.Android;
+using Velmenix.ContentService;
 
 namespace Velmenix.Tests
 {
@@ -19,6 +20,7 @@ namespace Velmenix.Tests
     {
         static readonly object startLock = new object();
         static SplashScreenActivity activity;
+        static ContentServer server;
 
         /// <summary>
         /// The home and temp folders of the test run (test.runsettings), emptied once at start.
@@ -30,6 +32,26 @@ namespace Velmenix.Tests
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
                 Directory.CreateDirectory(folder);
+            }
+        }
+
+        /// <summary>
+        /// The content server replacement on a free port of 127.0.0.1, which the service client is pointed at.
+        /// </summary>
+        public static ContentServer Server
+        {
+            get
+            {
+                lock (startLock)
+                {
+                    if (server == null)
+                    {
+                        server = new ContentServer();
+                        server.Start(0);
+                        Environment.SetEnvironmentVariable("VELMENIX_SERVICE_URL", server.BaseUrl);
+                    }
+                    return server;
+                }
             }
         }
 

@@ -21,6 +21,7 @@ namespace Velmenix.DALs
         public PurchaseResultContract Buy(string userId, string purchaseToken, string orderId, int issueId, int publishingId, string purchaseId)
         {
             CreateClient();
+            client.Endpoint.Behaviors.Add(new JsonBodyBehavior());
             PurchaseContract purchase = new PurchaseContract();
             purchase.UserId = int.Parse(userId);
             purchase.IssueId = issueId;

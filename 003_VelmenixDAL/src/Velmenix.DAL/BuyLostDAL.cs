@@ -19,6 +19,7 @@ namespace Velmenix.DALs
         public InformerContract BuyLost(string userId, List<string> purchaseTokens)
         {
             CreateClient();
+            client.Endpoint.Behaviors.Add(new JsonBodyBehavior());
             TransactionsReceiptsContract receipts = new TransactionsReceiptsContract();
             receipts.UserId = int.Parse(userId);
             receipts.TransactionsReceipts = purchaseTokens;

@@ -19,6 +19,7 @@ namespace Velmenix.DALs
         public FullPurchaseResultContract GetUserIDFull(List<string> transactionIds)
         {
             CreateClient();
+            client.Endpoint.Behaviors.Add(new JsonBodyBehavior());
             TransactionsContract transactions = new TransactionsContract();
             transactions.Transactions = transactionIds;
             return ThrowIfServerError(client.Proxy.GetUserIDFull(transactions), null);
