@@ -60,7 +60,7 @@ namespace Velmenix.CommonClasses
     /// <summary>
     /// Puts a message inspector into the client's runtime.
     /// </summary>
-    public class HttpHeadersEndpointBehavior : IEndpointBehavior
+    public class HttpHeadersEndpointBehavior : ClientEndpointBehavior
     {
         readonly IClientMessageInspector inspector;
 
@@ -69,10 +69,18 @@ namespace Velmenix.CommonClasses
             this.inspector = inspector;
         }
 
-        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        public override void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
             clientRuntime.MessageInspectors.Add(inspector);
         }
+    }
+
+    /// <summary>
+    /// An endpoint behavior that changes only the client side.
+    /// </summary>
+    public abstract class ClientEndpointBehavior : IEndpointBehavior
+    {
+        public abstract void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime);
 
         public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
         {

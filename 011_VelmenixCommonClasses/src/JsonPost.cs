@@ -117,7 +117,7 @@ namespace Velmenix.CommonClasses
     /// <summary>
     /// Posts the operation's argument as JSON (Newtonsoft.Json) to the given address and reads the JSON answer.
     /// </summary>
-    public class NewtonsoftJsonBehavior : IEndpointBehavior
+    public class NewtonsoftJsonBehavior : ClientEndpointBehavior
     {
         readonly string url;
 
@@ -126,7 +126,7 @@ namespace Velmenix.CommonClasses
             this.url = url;
         }
 
-        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        public override void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
             foreach (OperationDescription operation in endpoint.Contract.Operations)
             {
@@ -135,18 +135,6 @@ namespace Velmenix.CommonClasses
                 clientOperation.SerializeRequest = true;
                 clientOperation.DeserializeReply = true;
             }
-        }
-
-        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
-        {
-        }
-
-        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
-        {
-        }
-
-        public void Validate(ServiceEndpoint endpoint)
-        {
         }
 
         class JsonFormatter : IClientMessageFormatter
@@ -184,9 +172,9 @@ namespace Velmenix.CommonClasses
     /// Writes the JSON bodies of the client's POST operations with DataContractJsonSerializer: Mono's own formatter
     /// writes them with the contract's XML namespace and fails.
     /// </summary>
-    public class JsonBodyBehavior : IEndpointBehavior
+    public class JsonBodyBehavior : ClientEndpointBehavior
     {
-        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        public override void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
             foreach (OperationDescription operation in endpoint.Contract.Operations)
             {
@@ -195,18 +183,6 @@ namespace Velmenix.CommonClasses
                 ClientOperation clientOperation = clientRuntime.Operations[operation.Name];
                 clientOperation.Formatter = new BodyFormatter(clientOperation.Formatter, operation.Messages[0].Body.Parts[0].Type);
             }
-        }
-
-        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
-        {
-        }
-
-        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
-        {
-        }
-
-        public void Validate(ServiceEndpoint endpoint)
-        {
         }
 
         class BodyFormatter : IClientMessageFormatter
