@@ -127,21 +127,21 @@ namespace Velmenix.Tests
         public void BannerShowsAreCountedPerBannerAndAdVersionAndInAPeriod()
         {
             var shows = new BannerShowsStorage();
-            shows.RecordView("storage_1", "ad1", 1);
-            shows.RecordView("storage_1", "ad1", 1);
-            shows.RecordView("storage_1", "ad2", 1);
-            shows.RecordView("storage_2", "ad1", 1);
+            shows.RecordView("901_1", "ad1", 1);
+            shows.RecordView("901_1", "ad1", 1);
+            shows.RecordView("901_1", "ad2", 1);
+            shows.RecordView("902_1", "ad1", 1);
             var old = BannerShow.New();
-            old.BannerId = "storage_1";
+            old.BannerId = "901_1";
             old.AdLastChangeId = "ad1";
             old.ShownAt = DateTime.Now.AddHours(-2);
             old.EventId = 1;
             old.StatSent = 0;
             old.Save();
 
-            Assert.Equal(3, shows.CountViews("storage_1", "ad1"));
-            Assert.Equal(1, shows.CountViews("storage_1", "ad2"));
-            Assert.Equal(2, shows.CountViews(TimeSpan.FromHours(1), "storage_1", "ad1"));
+            Assert.Equal(3, shows.CountViews("901_1", "ad1"));
+            Assert.Equal(1, shows.CountViews("901_1", "ad2"));
+            Assert.Equal(2, shows.CountViews(TimeSpan.FromHours(1), "901_1", "ad1"));
             List<BannerShow> unsent = shows.GetAllStatInfo();
             Assert.Equal(unsent.OrderBy(s => s.ShownAt).Select(s => s.Id), unsent.Select(s => s.Id));
         }

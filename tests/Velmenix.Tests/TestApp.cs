@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -21,6 +22,7 @@ namespace Velmenix.Tests
         static readonly object startLock = new object();
         static SplashScreenActivity activity;
         static ContentServer server;
+        static bool initialized;
 
         /// <summary>
         /// The home and temp folders of the test run (test.runsettings), emptied once at start.
@@ -85,6 +87,75 @@ namespace Velmenix.Tests
         public static Context Context
         {
             get { return Activity; }
+        }
+
+        /// <summary>
+        /// The program started and initialized as the UI does it: EvInit from the cache, then from the server.
+        /// </summary>
+        public static void Initialize()
+        {
+            lock (startLock)
+            {
+                if (initialized)
+                    return;
+                InitStorage();
+                Server.ToString();
+                foreach (bool fromCache in new[] { true, false })
+                    Request<ModelInit>("EvInit", new ModelInit { requestHeader = new RequestHeader { fromCache = fromCache }, androidType = AndroidType.Tablet }, "EvInitialized");
+                initialized = true;
+            }
+        }
+
+        /// <summary>
+        /// Sends a request and gives the first reply of the given event that matches.
+        /// </summary>
+        public static T Request<T>(string requestEvent, object model, string replyEvent, Func<T, bool> match = null)
+        {
+            using (var replies = new BroadcastCollector(replyEvent))
+            {
+                Send(requestEvent, model);
+                while (true)
+                {
+                    T reply = replies.Next<T>();
+                    if (match == null || match(reply))
+                        return reply;
+                }
+            }
+        }
+
+        public static RequestHeader View(uint viewID, bool fromCache = false)
+        {
+            return new RequestHeader { viewID = viewID, fromCache = fromCache };
+        }
+
+        /// <summary>
+        /// The ad scheme loaded from the server and its banner bodies downloaded, as the background jobs do it.
+        /// </summary>
+        public static void LoadAds()
+        {
+            Initialize();
+            if (!Velmenix.BusinessLogics.AdInternalController.HasAd())
+            {
+                Send("EvGetAdInternal", new ModelAdInternal());
+                WaitFor(Velmenix.BusinessLogics.AdInternalController.HasAd);
+            }
+            WaitFor(() => Velmenix.BusinessLogics.AdInternalController.AllBanners.All(b =>
+                new Velmenix.LocalStorage.BannersStorage().GetBannerInfo(Velmenix.BusinessLogics.BannersInternalController.GetBannerIdForBannerContract(b)) != null));
+        }
+
+        /// <summary>
+        /// Waits until the condition holds, up to the timeout.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition, int seconds = 20)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.Now > until)
+                    return false;
+                Thread.Sleep(50);
+            }
+            return true;
         }
 
         public static byte[] ToBytes(object model)
