@@ -31,8 +31,8 @@ namespace Velmenix.Tests
         public void SettingsGiveTheDefaultUntilSetThenTheLastValueUnderEveryName()
         {
             var settings = new LocalSettingsStorage();
-            Assert.Equal(77, settings.GetIntSetting(LocalSettingsStorage.SettingsKeys.RegionId, 77));
-            Assert.Null(settings.GetStringSetting(LocalSettingsStorage.SettingsKeys.PNtoken));
+            Assert.Equal(77, settings.GetIntSetting(LocalSettingsStorage.SettingsKeys.GCMAppId, 77));
+            Assert.Null(settings.GetStringSetting(LocalSettingsStorage.SettingsKeys.GCMAppId));
 
             settings.SetIntSetting(LocalSettingsStorage.SettingsKeys.Region, 5);
             settings.SetIntSetting(LocalSettingsStorage.SettingsKeys.RegionId, 6);
@@ -42,6 +42,7 @@ namespace Velmenix.Tests
             Assert.Equal(6, settings.GetIntSetting(LocalSettingsStorage.SettingsKeys.Region, 77));
             Assert.Equal("t2", settings.GetStringSetting(LocalSettingsStorage.SettingsKeys.pushNotificationsToken));
             Assert.Equal(6, QueryFile("select SettingsValue from IntSettings where SettingsKey = 1"));
+            settings.SetIntSetting(LocalSettingsStorage.SettingsKeys.RegionId, 1);
         }
 
         [Fact]

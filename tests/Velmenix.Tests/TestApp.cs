@@ -139,8 +139,16 @@ namespace Velmenix.Tests
                 Send("EvGetAdInternal", new ModelAdInternal());
                 WaitFor(Velmenix.BusinessLogics.AdInternalController.HasAd);
             }
-            WaitFor(() => Velmenix.BusinessLogics.AdInternalController.AllBanners.All(b =>
-                new Velmenix.LocalStorage.BannersStorage().GetBannerInfo(Velmenix.BusinessLogics.BannersInternalController.GetBannerIdForBannerContract(b)) != null));
+            WaitFor(BannerBodiesLoaded);
+        }
+
+        public static bool BannerBodiesLoaded()
+        {
+            return Velmenix.BusinessLogics.AdInternalController.AllBanners.All(b =>
+            {
+                var info = new Velmenix.LocalStorage.BannersStorage().GetBannerInfo(Velmenix.BusinessLogics.BannersInternalController.GetBannerIdForBannerContract(b));
+                return info != null && info.BigBody != null && info.SmallBody != null;
+            });
         }
 
         /// <summary>
