@@ -142,13 +142,24 @@ namespace Velmenix.Tests
             WaitFor(BannerBodiesLoaded);
         }
 
+        /// <summary>
+        /// Whether every banner of the ad scheme has its bodies in the banner storage (the scheme's banner list is
+        /// made just after the scheme is taken: until then there is none).
+        /// </summary>
         public static bool BannerBodiesLoaded()
         {
-            return Velmenix.BusinessLogics.AdInternalController.AllBanners.All(b =>
+            try
             {
-                var info = new Velmenix.LocalStorage.BannersStorage().GetBannerInfo(Velmenix.BusinessLogics.BannersInternalController.GetBannerIdForBannerContract(b));
-                return info != null && info.BigBody != null && info.SmallBody != null;
-            });
+                return Velmenix.BusinessLogics.AdInternalController.AllBanners.All(b =>
+                {
+                    var info = new Velmenix.LocalStorage.BannersStorage().GetBannerInfo(Velmenix.BusinessLogics.BannersInternalController.GetBannerIdForBannerContract(b));
+                    return info != null && info.BigBody != null && info.SmallBody != null;
+                });
+            }
+            catch (ArgumentNullException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

@@ -139,9 +139,13 @@ namespace Xamarin.InAppBilling
                 payment = new Purchase { OrderId = orderId, PurchaseToken = purchaseToken };
         }
 
-        public Task<IList<Product>> QueryInventoryAsync(List<string> skuList, string itemType)
+        /// <summary>
+        /// Every product asked for can be bought; the answer comes after the store's round trip.
+        /// </summary>
+        public async Task<IList<Product>> QueryInventoryAsync(List<string> skuList, string itemType)
         {
-            return Task.Run(() => (IList<Product>)skuList.Select(sku => new Product { ProductId = sku, Type = itemType }).ToList());
+            await Task.Delay(50);
+            return skuList.Select(sku => new Product { ProductId = sku, Type = itemType }).ToList();
         }
 
         /// <summary>
