@@ -106,10 +106,7 @@ namespace Velmenix.Host
             {
                 object content;
                 if (model != null)
-                {
                     content = Serializer.NonGeneric.Deserialize(model, new MemoryStream(intent.GetByteArrayExtra("data")));
-                    Interlocked.Decrement(ref repliesDue);
-                }
                 else
                     content = new[] { "content_title", "content_subtitle", "custom_link", "id" }.ToDictionary(key => key, key => intent.GetStringExtra(key));
                 string line = JsonConvert.SerializeObject(new Dictionary<string, object> { { "event", name }, { "model", content } }, settings);
@@ -118,6 +115,8 @@ namespace Velmenix.Host
                     output.WriteLine(line);
                     output.Flush();
                 }
+                if (model != null)
+                    Interlocked.Decrement(ref repliesDue);
             }
         }
     }
