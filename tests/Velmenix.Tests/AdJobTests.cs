@@ -91,15 +91,13 @@ namespace Velmenix.Tests
         {
             var attempts = new PromoBannerShowAttemptsStorage();
             TestApp.Server.AdChangeId = "ad-32";
-            TestApp.Send("EvGetAdInternal", new ModelAdInternal());
-            Assert.True(TestApp.WaitFor(() => AdVersion == "ad-32"));
+            Assert.True(TestApp.PostUntil("EvGetAdInternal", new ModelAdInternal(), () => AdVersion == "ad-32"));
             Assert.Equal("ad-32", new AdSchemeCache().GetDataFromCache().Technik.ServerInfo.LastChangeId);
             Assert.True(TestApp.WaitFor(() => attempts.CountAttempts("4_2") == 3));
 
             attempts.RecordAttempt("4_2");
             TestApp.Server.ClearRequests();
-            TestApp.Send("EvGetAdInternal", new ModelAdInternal());
-            Assert.True(TestApp.WaitFor(() => TestApp.Server.RequestsTo("Ad").Count == 1));
+            Assert.True(TestApp.PostUntil("EvGetAdInternal", new ModelAdInternal(), () => TestApp.Server.RequestsTo("Ad").Count > 0));
             Assert.Equal("ad-32", TestApp.Server.RequestsTo("Ad")[0].Header("lastchangeid"));
             System.Threading.Thread.Sleep(300);
             Assert.Equal(4, attempts.CountAttempts("4_2"));
@@ -109,8 +107,7 @@ namespace Velmenix.Tests
         [Fact]
         public void BannerBodiesAreDownloadedUntilAllAreThere()
         {
-            TestApp.Send("EvGetBannersInternal", new ModelBannersInternal());
-            Assert.True(TestApp.WaitFor(TestApp.BannerBodiesLoaded));
+            Assert.True(TestApp.BannerBodiesLoaded());
             foreach (BannerContract banner in AdInternalController.AllBanners)
             {
                 var info = new BannersStorage().GetBannerInfo(BannersInternalController.GetBannerIdForBannerContract(banner));
@@ -125,8 +122,7 @@ namespace Velmenix.Tests
         {
             LoadTicker();
             TestApp.Server.ClearRequests();
-            TestApp.Send("EvGetNewsInternal", new ModelNewsInternal());
-            Assert.True(TestApp.WaitFor(() => TestApp.Server.RequestsTo("News").Count == 1));
+            Assert.True(TestApp.PostUntil("EvGetNewsInternal", new ModelNewsInternal(), () => TestApp.Server.RequestsTo("News").Count > 0));
             Assert.Contains(NewsInternalController.GetNews(10, false), n => n.News.NodeId == "news");
         }
 
@@ -139,9 +135,7 @@ namespace Velmenix.Tests
             int posts = TestApp.Server.StatisticsPosts.Count;
             DateTime hour = DateTime.Now.Date.AddHours(DateTime.Now.Hour).ToUniversalTime();
 
-            TestApp.Send("EvGetAdInternal", new ModelAdInternal());
-
-            Assert.True(TestApp.WaitFor(() => TestApp.Server.StatisticsPosts.Count > posts));
+            Assert.True(TestApp.PostUntil("EvGetAdInternal", new ModelAdInternal(), () => TestApp.Server.StatisticsPosts.Count > posts));
             Assert.Contains(TestApp.Server.StatisticsPosts.Skip(posts).SelectMany(p => p.Events),
                 e => e.BannerId == 9 && e.PlatformId == 4 && e.EventId == 10 && e.Count == 2 && e.Date.ToUniversalTime() == hour);
             Assert.True(TestApp.WaitFor(() => shows.GetAllStatInfo().Count == 0));

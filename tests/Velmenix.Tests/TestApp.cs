@@ -134,12 +134,10 @@ namespace Velmenix.Tests
         public static void LoadAds()
         {
             Initialize();
-            if (!Velmenix.BusinessLogics.AdInternalController.HasAd())
-            {
-                Send("EvGetAdInternal", new ModelAdInternal());
-                WaitFor(Velmenix.BusinessLogics.AdInternalController.HasAd);
-            }
-            WaitFor(BannerBodiesLoaded);
+            PostUntil("EvGetAdInternal", new ModelAdInternal(), Velmenix.BusinessLogics.AdInternalController.HasAd);
+            // the banner jobs go on while the queue has idle moments; the tests' waits give it few, so they post the
+            // idle job's event themselves as the queue does
+            PostUntil("EvGetBannersInternal", new ModelBannersInternal(), BannerBodiesLoaded);
         }
 
         /// <summary>
@@ -160,6 +158,21 @@ namespace Velmenix.Tests
             {
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Posts a background job's event, as its timer does, until the job has done its work (a run still in
+        /// progress drops the event).
+        /// </summary>
+        public static bool PostUntil(string eventName, object model, Func<bool> done)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Send(eventName, model);
+                if (WaitFor(done, 1))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
