@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Miretra.EventManager;
@@ -13,27 +13,6 @@ namespace Velmenix.Tests
         {
             public readonly int Number;
             public EvProbe(int number) : base(null, 0, 0) { Number = number; }
-        }
-
-        class Collector : IEvHandler
-        {
-            public readonly List<int> Got = new List<int>();
-            public void HandleAppEvent(EvBase appEvent)
-            {
-                var probe = appEvent as EvProbe;
-                if (probe != null)
-                    lock (Got) { Got.Add(probe.Number); Monitor.PulseAll(Got); }
-            }
-            public bool WaitFor(int count)
-            {
-                lock (Got)
-                {
-                    DateTime until = DateTime.Now.AddSeconds(10);
-                    while (Got.Count < count && DateTime.Now < until)
-                        Monitor.Wait(Got, 100);
-                    return Got.Count >= count;
-                }
-            }
         }
 
         static int deadHandlerCalls;
@@ -70,25 +49,21 @@ namespace Velmenix.Tests
         [Fact]
         public void EventsReachEveryLiveHandlerInOrderAndDeadHandlersAreDropped()
         {
-            var first = new Collector();
-            var second = new Collector();
-            HandlerOperator.Instance.AddHandler(first);
+            var first = new EventCollector<EvProbe>();
             var thread = new Thread(AddShortLivedHandler);
             thread.Start();
             thread.Join();
-            HandlerOperator.Instance.AddHandler(second);
+            var second = new EventCollector<EvProbe>();
 
             for (int i = 1; i <= 3; i++)
                 EvOperator.Instance.AddEvent(new EvProbe(i));
 
-            Assert.True(first.WaitFor(3));
-            Assert.True(second.WaitFor(3));
-            Assert.Equal(new[] { 1, 2, 3 }, first.Got);
-            Assert.Equal(new[] { 1, 2, 3 }, second.Got);
+            foreach (var collector in new[] { first, second })
+                Assert.Equal(new[] { 1, 2, 3 }, new[] { collector.Next(), collector.Next(), collector.Next() }.Select(e => e.Number));
             Assert.Equal(0, deadHandlerCalls);
 
-            HandlerOperator.Instance.RemoveHandler(first);
-            HandlerOperator.Instance.RemoveHandler(second);
+            first.Dispose();
+            second.Dispose();
             Assert.False(HandlerOperator.Instance.HasHandler(first));
         }
     }
