@@ -1,5 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): only what the app's code calls, and the host's way to start an activity.
 using System;
+using System.Configuration;
 using Android.Content;
 using Android.OS;
 
@@ -46,6 +47,10 @@ namespace Android.App
     {
         public static T NewActivity<T>() where T : Activity, new()
         {
+            // Desktop Mono adds a configuration group on its first read without a lock, so two job threads reading their first
+            // section of one group at once fail; one section of each group the app's job threads reach is read here first.
+            foreach (string section in new[] { "system.runtime.serialization/dataContractSerializer", "system.net/webRequestModules", "system.serviceModel/client" })
+                ConfigurationManager.GetSection(section);
             return new T();
         }
 
