@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using ConnectivityLayer;
@@ -53,6 +54,30 @@ namespace Velmenix.Tests
             Assert.Equal(new[] { 4, 5 }, next.Documents.ShortDocuments.Select(d => d.Id));
             ModelNews cached = TestApp.Request<ModelNews>("EvGetNews", new ModelNews { requestHeader = TestApp.View(401, true), nodeID = "news" }, "EvPutNews");
             Assert.Equal(new[] { 1, 2, 3 }, cached.Documents.ShortDocuments.Select(d => d.Id));
+        }
+
+        [Fact]
+        public void NewsKeepTheirDateInAZoneWhoseOffsetChangedSince1970()
+        {
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Singapore"); // UTC+7:30 in 1970, UTC+8 now
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                foreach (bool fromCache in new[] { false, true })
+                {
+                    ModelNews reply = TestApp.Request<ModelNews>("EvGetNews", new ModelNews { requestHeader = TestApp.View(402, fromCache), nodeID = "news" }, "EvPutNews");
+                    var news = reply.Documents.ShortDocuments[0];
+                    DateTime served = TestApp.Server.Data.Documents.First(d => d.Id == news.Id).Date;
+                    Assert.Equal(served, news.PubDate);
+                    Assert.Equal((long)(served - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds, news.PubDateUnixTime);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]
@@ -143,6 +168,12 @@ namespace Velmenix.Tests
 
             ModelPicture cached = TestApp.Request<ModelPicture>("EvGetPicture", new ModelPicture { requestHeader = TestApp.View(1501, true), URL = url }, "EvPutPicture");
             Assert.Equal(fetched.PicturePath, cached.PicturePath);
+
+            // a favorite picture of an earlier run keeps its mark when it is downloaded again
+            string favorite = url + "?favorite";
+            new CachedPicture { URL = favorite, ShowOnSplash = 0, InFavorites = 1, FilePath = "favorite.png", LastAccess = DateTime.Now }.Save();
+            TestApp.Request<ModelPicture>("EvGetPicture", new ModelPicture { requestHeader = TestApp.View(1501), URL = favorite }, "EvPutPicture");
+            Assert.Equal(1, CachedPicture.ReadSafe(favorite).InFavorites);
         }
 
         [Fact]

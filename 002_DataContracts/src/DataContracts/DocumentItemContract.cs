@@ -40,8 +40,8 @@ namespace FenviNia.DataContracts.Tablet
         [DataMember(Name = "PubDateUnixTime", Order = 111)]
         public long PubDateUnixTime
         {
-            get { return (long)(PubDate.ToLocalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).ToLocalTime()).TotalSeconds; }
-            set { PubDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).ToLocalTime().AddSeconds(value).ToUniversalTime(); }
+            get { return (long)(PubDate.ToLocalTime().ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds; }
+            set { PubDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(value); }
         }
 
         [DataMember(Name = "Url", Order = 112)]

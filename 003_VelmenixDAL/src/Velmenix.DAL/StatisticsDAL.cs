@@ -21,9 +21,14 @@ namespace Velmenix.DALs
 		public StatisticResultContract SendStat(StatisticContract stat)
 		{
 			CreateClient();
-			StatisticResultContract result = client.Proxy.Statistics(stat);
-			CloseClient();
-			return result;
+			try
+			{
+				return client.Proxy.Statistics(stat);
+			}
+			finally
+			{
+				CloseClient();
+			}
         }
     }
 }

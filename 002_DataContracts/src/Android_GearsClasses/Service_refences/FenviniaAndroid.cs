@@ -410,7 +410,7 @@ namespace FenviNia
             result.OpenTimeout = Velmenix.CommonClasses.Constants.ClientOpenTimeout;
             result.ReceiveTimeout = Velmenix.CommonClasses.Constants.ClientRecieveTimeout;
             result.SendTimeout = Velmenix.CommonClasses.Constants.ClientSendTimeout;
-            result.MaxBufferSize = 65536;
+            result.MaxBufferSize = 524288;
             result.MaxReceivedMessageSize = 524288;
             result.WriteEncoding = System.Text.Encoding.UTF8;
             result.Namespace = string.Empty; 

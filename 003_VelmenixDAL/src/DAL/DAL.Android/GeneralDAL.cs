@@ -79,7 +79,7 @@ namespace Velmenix.DALs
 
         protected void CreateClient()
         {
-			if (client != null) return;
+			CloseClient();
 			if(ServiceClientFactory.IsEndpoitNull())
 			{
 				LocalSettingsStorage LSS = new LocalSettingsStorage();

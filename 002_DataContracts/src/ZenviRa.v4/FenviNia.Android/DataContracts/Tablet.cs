@@ -85,11 +85,11 @@ namespace FenviNia.DataContracts.Tablet
         {
             get
             {
-                return (long) (PubDate.ToLocalTime() - new DateTime(1970, 1, 1, 0, 0, 0, 0).ToLocalTime()).TotalSeconds;
+                return (long) (PubDate.ToLocalTime().ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalSeconds;
             }
             set
             {
-                PubDate = new DateTime(1970, 1, 1, 0, 0, 0, 0).ToLocalTime().AddSeconds(value).ToUniversalTime();
+                PubDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(value);
             }
         }
 
@@ -646,11 +646,11 @@ namespace FenviNia.DataContracts.Tablet
         {
             get
             {
-                return (long)(PubDate.ToLocalTime() - (new DateTime(1970, 1, 1, 0, 0, 0, 0)).ToLocalTime()).TotalSeconds;
+                return (long)(PubDate.ToLocalTime().ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalSeconds;
             }
             set
             {
-                PubDate = (new DateTime(1970, 1, 1, 0, 0, 0, 0)).ToLocalTime().AddSeconds(value).ToUniversalTime();
+                PubDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(value);
             }
         }
 
@@ -1176,11 +1176,11 @@ namespace FenviNia.DataContracts.Tablet
         {
             get
             {
-                return (long)(PubDate.ToLocalTime() - (new DateTime(1970, 1, 1, 0, 0, 0, 0)).ToLocalTime()).TotalSeconds;
+                return (long)(PubDate.ToLocalTime().ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalSeconds;
             }
             set
             {
-                PubDate = (new DateTime(1970, 1, 1, 0, 0, 0, 0)).ToLocalTime().AddSeconds(value).ToUniversalTime();
+                PubDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(value);
             }
         }
 

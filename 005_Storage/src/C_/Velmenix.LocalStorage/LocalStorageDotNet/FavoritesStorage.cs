@@ -96,7 +96,7 @@ namespace Velmenix.LocalStorage
             else
                 CSDatabase.ExecuteNonQuery("delete from Favorites where Id = @Id and Type = @Type", new { Id, Type });
 
-            return (CSDatabase.GetScalar<int>("select changes()") == 1);
+            return (CSDatabase.GetScalar<int>("select changes()") > 0);
         }
 
         /// <summary>

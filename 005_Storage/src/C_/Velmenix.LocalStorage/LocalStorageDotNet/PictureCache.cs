@@ -99,9 +99,9 @@ namespace Velmenix.LocalStorage
                 {
                     rec = new CachedPicture();
                     rec.URL = URL;
+                    rec.InFavorites = 0;
                 }
 
-                rec.InFavorites = 0;
                 rec.ShowOnSplash = canBeOnSplash ? 1 : 0;
                 rec.FilePath = GetFileName(URL);
                 rec.LastAccess = DateTime.Now;
@@ -190,7 +190,10 @@ namespace Velmenix.LocalStorage
                 }
 
                 result.LastAccess = DateTime.Now;
-                result.Save();
+                using (var sem = new SemaphoreReaderWriter(_sem, SemWriterCount))
+                {
+                    result.Save();
+                }
 
                 return GetPicturesFolder() + result.FilePath;
             }
