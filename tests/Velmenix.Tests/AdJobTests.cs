@@ -1,10 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ConnectivityLayer;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.BusinessLogics;
 using Velmenix.Cache;
+using Velmenix.CommonClasses;
 using Velmenix.LocalStorage;
 using Xunit;
 
@@ -79,6 +81,45 @@ namespace Velmenix.Tests
         }
 
         [Fact]
+        public void TickerNewsFillUpWithShownOnesWithoutRepeats()
+        {
+            LoadTicker();
+            NewsInternalController.GetNews(10, true);
+            TestApp.Server.Data.PageSize = 5;
+            try
+            {
+                Assert.True(TestApp.PostUntil("EvGetNewsInternal", new ModelNewsInternal(), () => NewsInternalController.GetNews(10, false).Count == 5));
+                TestApp.Send("EvGetNewsShown", new ModelNewsShown { Ids = new System.Collections.Generic.List<int> { 2, 3 } });
+                Assert.True(TestApp.WaitFor(() => NewsInternalController.GetNews(10, false).Count == 3));
+
+                var news = NewsInternalController.GetNews(4, true).Select(n => n.News.Id).ToList();
+                Assert.Equal(new[] { 1, 4, 5 }, news.Take(3));
+                Assert.Equal(4, news.Distinct().Count());
+            }
+            finally
+            {
+                TestApp.Server.Data.PageSize = 3;
+                TestApp.PostUntil("EvGetNewsInternal", new ModelNewsInternal(), () => NewsInternalController.GetNews(10, true).Count == 3);
+            }
+        }
+
+        [Fact]
+        public void AViewWithoutFittingBannersGetsEachTickerNewsOnce()
+        {
+            LoadTicker();
+            Persistents.Device = DeviceType.Tablet; // as the start sets it for a tablet
+            var shows = new BannerShowsStorage();
+            while (shows.CountViews("8_4", AdVersion) < 100)
+                shows.RecordView("8_4", AdVersion, 1);
+            NewsInternalController.GetNews(10, true);
+
+            ModelAdForView reply = TestApp.Request<ModelAdForView>("EvGetAdForView",
+                new ModelAdForView { requestHeader = TestApp.View(2703), RequestType = AdForViewRequestType.Search, TargetId = 110 }, "EvPutAdForView");
+            Assert.All(reply.Items, i => Assert.Null(i.Banner));
+            Assert.Equal(new[] { 1, 2, 3 }, reply.Items.Select(i => i.News.Id));
+        }
+
+        [Fact]
         public void RadioAnswersWithAnError()
         {
             ModelRadio reply = TestApp.Request<ModelRadio>("EvOpRadio", new ModelRadio(), "EvDoneOpRadio");
@@ -139,6 +180,29 @@ namespace Velmenix.Tests
             Assert.Contains(TestApp.Server.StatisticsPosts.Skip(posts).SelectMany(p => p.Events),
                 e => e.BannerId == 9 && e.PlatformId == 4 && e.EventId == 10 && e.Count == 2 && e.Date.ToUniversalTime() == hour);
             Assert.True(TestApp.WaitFor(() => shows.GetAllStatInfo().Count == 0));
+        }
+
+        [Fact]
+        public void ShowsOfTheHourUnderWayAreNotMarkedSentWhenOlderOnesAreSent()
+        {
+            // the ad job that the test's start posts has sent its statistics, and the last went out an hour ago or more
+            var jobs = (JobQueue)typeof(QueueController).GetField("_job_queue", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.True(TestApp.WaitFor(() => jobs.QueueLength == 0));
+            typeof(StatisticsHelper).GetField("_last_sent", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, DateTime.MinValue);
+            var shows = new BannerShowsStorage();
+            var old = BannerShow.New();
+            old.BannerId = "9_4";
+            old.AdLastChangeId = AdVersion;
+            old.EventId = 10;
+            old.StatSent = 0;
+            old.ShownAt = DateTime.Now.AddHours(-2);
+            old.Save();
+            int posts = TestApp.Server.StatisticsPosts.Count;
+
+            TestApp.Send("EvGetStatEvent", new ModelStatEvent { requestHeader = TestApp.View(2902), BannerId = 8, PlatformId = 4, EventId = 1, TargetId = 110, Type = BannerType.Document });
+            Assert.True(TestApp.WaitFor(() => TestApp.Server.StatisticsPosts.Count > posts));
+            Assert.True(TestApp.WaitFor(() => shows.GetAllStatInfo().All(s => s.Id != old.Id)));
+            Assert.False(TestApp.WaitFor(() => !shows.GetAllStatInfo().Any(s => s.BannerId == "8_4"), 1));
         }
     }
 }

@@ -57,6 +57,17 @@ namespace Velmenix.Tests
         }
 
         [Fact]
+        public void AJobThatFailsWithoutAnErrorHandlerLeavesTheQueueRunning()
+        {
+            var queue = new Velmenix.BusinessLogics.JobQueue(1);
+            var done = new System.Threading.ManualResetEvent(false);
+            queue.QueueJob(new Velmenix.BusinessLogics.JobQueueItem(p => { throw new InvalidOperationException("the job failed"); }, null, new ModelNews()));
+            queue.QueueJob(new Velmenix.BusinessLogics.JobQueueItem(p => done.Set(), null, new ModelNews()));
+            Assert.True(done.WaitOne(20000));
+            Assert.True(TestApp.WaitFor(() => queue.QueueLength == 0));
+        }
+
+        [Fact]
         public void ARequestRepeatedBeforeTheFirstIsDoneIsADuplicate()
         {
             var galleries = new ModelGalleries { requestHeader = TestApp.View(3602), node = "photo" };

@@ -108,12 +108,12 @@ namespace Velmenix.BusinessLogics
                     }
                 }
 
-                for (int i = TOTAL_NEWS; result.Count < 4 && (i < banners.Count || (i < news.Count && !br.FromStartNode)); i++)
+                while (result.Count < 4 && (n < banners.Count || (t < news.Count && !br.FromStartNode)))
                 {
-                    if (banners.Count > i)
-                        result.Add(banners[i]);
-                    if (news.Count > i && !br.FromStartNode)
-                        result.Add(news[i]);
+                    if (banners.Count > n)
+                        result.Add(banners[n++]);
+                    if (news.Count > t && !br.FromStartNode)
+                        result.Add(news[t++]);
                 }
 
 				if ( br.RequestType != AdForViewRequestType.FirstLaunchAndArticleBanner  
@@ -143,10 +143,10 @@ namespace Velmenix.BusinessLogics
 			{
 				result.Add(banners[0]);
 
-				if (br.RequestType == AdForViewRequestType.Main)
+				if (br.RequestType == AdForViewRequestType.Main && banners.Count > 1)
 				{
 					BasicTypesHelper.Shuffle(banners);
-					result.Add(banners[0]);
+					result.Add(banners.First(b => b != result[0]));
 				}
 			}
 

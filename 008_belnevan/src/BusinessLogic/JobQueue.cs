@@ -278,11 +278,21 @@ namespace Velmenix.BusinessLogics
 			}
 			catch (ThreadAbortException)
 			{
+				AddThread();
 			    LocalStorageBase.ThreadCleanup();
 			}
 			catch (ThreadInterruptedException)
 			{
+				AddThread();
 			    LocalStorageBase.ThreadCleanup();
+			}
+			catch (Exception)
+			{
+				// the job failed and no error handler took it (Execute has logged it)
+				AddThread();
+				ThreadTerminated(null);
+				ItemComplete(item);
+				LocalStorageBase.ThreadCleanup();
 			}
 		}
 
@@ -341,6 +351,7 @@ namespace Velmenix.BusinessLogics
 			Thread thread = new Thread(RunItem);
 			thread.Priority = ThreadPriority.Highest;
 			thread.IsBackground = true;
+			item.AssociatedThread = thread;
 			thread.Start(item);
 		}
 
@@ -396,7 +407,7 @@ namespace Velmenix.BusinessLogics
 			TimeSpan duration = DateTime.Now - timeStarted;
 			lock (_lock_object) { spentInKilling += duration; }
 
-			return Item.AssociatedThread.ThreadState.HasFlag(ThreadState.Aborted);
+			return (Item.AssociatedThread.ThreadState & (ThreadState.Aborted | ThreadState.AbortRequested)) != 0;
 		}
 
 	}

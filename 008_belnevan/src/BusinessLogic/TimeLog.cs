@@ -53,8 +53,8 @@ namespace Velmenix.BusinessLogics
 
 				if (path == null) path = name;
 				else if (relativePath && _default_path == null) throw new ArgumentException("The parameter can not be true if default path is not set", "relativePath");
-				if (path.StartsWith("/")) throw new ArgumentException("The parameter can not start with '/' if path is relative", "path");
-				path = _default_path + path;
+				if (relativePath && path.StartsWith("/")) throw new ArgumentException("The parameter can not start with '/' if path is relative", "path");
+				if (relativePath) path = _default_path + path;
 
 				TimeLog log = new TimeLog(name, path, Append);
 
@@ -104,7 +104,10 @@ namespace Velmenix.BusinessLogics
 			if (Build.Product.Equals("sdk") || Build.Product.Contains("_sdk") || Build.Product.Contains("sdk_"))
 			{
 				AddLogger(logName);
-				_loggers[logName].writeLog(FormatLogLine(logName, operation, spent));
+				TimeLog log;
+				lock (_lock_object)
+					log = _loggers[logName];
+				log.writeLog(FormatLogLine(logName, operation, spent));
 			}
 		}
 
@@ -118,7 +121,10 @@ namespace Velmenix.BusinessLogics
 			if (Build.Product.Equals("sdk") || Build.Product.Contains("_sdk") || Build.Product.Contains("sdk_"))
 			{
 				AddLogger(logName);
-				_loggers[logName].writeLog(FormatLogLine(logName, line));
+				TimeLog log;
+				lock (_lock_object)
+					log = _loggers[logName];
+				log.writeLog(FormatLogLine(logName, line));
 			}
 		}
 	}

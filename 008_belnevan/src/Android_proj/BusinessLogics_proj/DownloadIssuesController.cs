@@ -229,7 +229,7 @@ namespace Velmenix.BusinessLogics
 			}
 				// notify about/schedule downloading
 			IssueDownloaded (NodeId);
-			SendLocalNotification (NodeId, issueTemp.PublishingId > 0 ? issueTemp.ShortDocuments [0].IssueNumber : string.Empty, issueTemp.PublishingId);
+			SendLocalNotification (NodeId, issueTemp.PublishingId > 0 && issueTemp.ShortDocuments.Count > 0 ? issueTemp.ShortDocuments [0].IssueNumber : string.Empty, issueTemp.PublishingId);
 		}
 
 		private static void SendLocalNotification(string NodeId, string issueNumber, int publishingID)

@@ -116,6 +116,8 @@ namespace Velmenix.BusinessLogics
                 {
                     StatisticResultContract res = dal.SendStat(sendme);
                 }
+                else
+                    resend.Clear();	// not sent yet: not marked as sent
 
             foreach (BannerShow toMark in resend)
             {

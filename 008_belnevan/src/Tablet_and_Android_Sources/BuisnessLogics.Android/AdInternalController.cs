@@ -151,17 +151,20 @@ namespace Velmenix.BusinessLogics
 		{
 			// подгрузим все баннеры
 			AdContract a = _ad_contract;
-			_all_banners = new List<BannerContract>();
-			foreach (var i in a.Ad.Bottom)
-				_all_banners.Add(i);
-			foreach (var i in a.Ad.FullScreen)
-				_all_banners.Add(i);
-			foreach (var i in a.Ad.Promo)
-				_all_banners.Add(i);
-			foreach (var i in a.Ad.List)
-				_all_banners.Add(i);
-			foreach (var i in a.Ad.Document)
-				_all_banners.Add(i);
+			lock (_lock_object)
+			{
+				_all_banners = new List<BannerContract>();
+				foreach (var i in a.Ad.Bottom)
+					_all_banners.Add(i);
+				foreach (var i in a.Ad.FullScreen)
+					_all_banners.Add(i);
+				foreach (var i in a.Ad.Promo)
+					_all_banners.Add(i);
+				foreach (var i in a.Ad.List)
+					_all_banners.Add(i);
+				foreach (var i in a.Ad.Document)
+					_all_banners.Add(i);
+			}
 
 			BannersInternalController.NewScheme();
 

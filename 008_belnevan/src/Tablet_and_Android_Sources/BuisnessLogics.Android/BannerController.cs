@@ -80,6 +80,8 @@ namespace Velmenix.BusinessLogics
 					}
 				}
 
+				if (bad.Count == 0)
+					throw new ObjectNotFoundException();
 				var ord = from a in bad orderby Guid.NewGuid() select a;
 				banner = ord.ElementAt(0);
 				string id = BannersInternalController.GetBannerIdForBannerContract(banner.Id, banner.PlatformId);

@@ -196,14 +196,11 @@ namespace Velmenix.BusinessLogics
 		private static string LoadHtml(string url)
 		{
 			WebRequest wr = WebRequest.Create(url);
-			WebResponse resp=wr.GetResponse();
-			Stream stream=resp.GetResponseStream();
-
-			string result=new StreamReader(stream).ReadToEnd();
-			stream.Close();
-			resp.Close();
-
-			return result;
+			using (WebResponse resp=wr.GetResponse())
+			using (Stream stream=resp.GetResponseStream())
+			{
+				return new StreamReader(stream).ReadToEnd();
+			}
 		}
 
 		/// <summary>

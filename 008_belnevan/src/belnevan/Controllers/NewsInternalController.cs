@@ -133,16 +133,16 @@ namespace Velmenix.BusinessLogics
                 }
             }
 
-            List<int> drop_ids = new List<int>();
-            foreach (var s in _shown)
-            {
-                if (!remote_ids.Contains(s.Key))
-                {
-                    drop_ids.Add(s.Key);
-                }
-            }
             lock (_lock_object)
             {
+                List<int> drop_ids = new List<int>();
+                foreach (var s in _shown)
+                {
+                    if (!remote_ids.Contains(s.Key))
+                    {
+                        drop_ids.Add(s.Key);
+                    }
+                }
                 foreach (int id in drop_ids)
                 {
                     _shown.Remove(id);
@@ -201,7 +201,9 @@ namespace Velmenix.BusinessLogics
                         {
                             while (result.Count < desired_count)
                             {
-                                result.Add(_news[i++]);
+                                if (!result.Contains(_news[i]))
+                                    result.Add(_news[i]);
+                                i++;
                             }
                         }
                     }
