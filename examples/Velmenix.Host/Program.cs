@@ -115,8 +115,8 @@ namespace Velmenix.Host
                     output.WriteLine(line);
                     output.Flush();
                 }
-                if (model != null)
-                    Interlocked.Decrement(ref repliesDue);
+                if (model != null && Interlocked.Decrement(ref repliesDue) < 0)
+                    Interlocked.Exchange(ref repliesDue, 0); // a reply that came after its wait had ended
             }
         }
     }

@@ -142,10 +142,11 @@ namespace Miretra.EventManager
 						WeakReferenceDetailed wrd = null;
 						if (this.handlersList.TryGetValue(hashCode, out wrd))
                         {
-							if (wrd.IsAlive)
+							object target = wrd.Target;
+							if (target != null)
                             {
-								Miretra.Logger.Log.Verbose(this.GetType().ToString(), String.Format("Handler: {0}, HashCode: {1} IS ALIVE", wrd.Target.GetType().ToString(), wrd.Target.GetHashCode()));
-								Register.Instance.RegisterHandler((IEvHandler)wrd.Target);
+								Miretra.Logger.Log.Verbose(this.GetType().ToString(), String.Format("Handler: {0}, HashCode: {1} IS ALIVE", target.GetType().ToString(), target.GetHashCode()));
+								Register.Instance.RegisterHandler((IEvHandler)target);
                             }
                             else
                             {

@@ -94,9 +94,10 @@ namespace Miretra.EventManager
       private void EventRegistrator (EvBase ev)
       {
          Miretra.Logger.Log.Verbose (this.GetType ().ToString (), "Register event count: " + this.count);
-         if (MakeHandleEvent != null)
+         ToHandleDelegate makeHandleEvent = MakeHandleEvent;
+         if (makeHandleEvent != null)
          {
-            MakeHandleEvent (ev);
+            makeHandleEvent (ev);
          } else
          {
             Miretra.Logger.Log.Error (this.GetType ().ToString (), "MakeHandleEvent is null!!!");

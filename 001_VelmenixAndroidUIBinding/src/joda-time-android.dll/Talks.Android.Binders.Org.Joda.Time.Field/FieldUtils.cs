@@ -155,8 +155,11 @@ namespace Org.Joda.Time.Field
 			if (id_verifyValueBounds_Ljava_lang_String_III == IntPtr.Zero)
 				id_verifyValueBounds_Ljava_lang_String_III = JNIEnv.GetStaticMethodID (class_ref, "verifyValueBounds", "(Ljava/lang/String;III)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JNIEnv.CallStaticVoidMethod  (class_ref, id_verifyValueBounds_Ljava_lang_String_III, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_verifyValueBounds_Ljava_lang_String_III, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -47,7 +47,7 @@ namespace Miretra.EventManager
         {
             this.senderReference = new System.WeakReference(sender);
             this.errorCode = copyValue(errorCode);
-            this.errorMessage = string.Copy(errorMessage);
+            this.errorMessage = errorMessage == null ? null : string.Copy(errorMessage);
             this.requestId = copyValue(requestId);
         }
 
