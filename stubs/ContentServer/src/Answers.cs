@@ -1,4 +1,4 @@
-// Replacement of the Velmenix content web service (ITabletService, part 002), written for this project.
+// Replacement of the Velmenix content web service (ITabletService, in FenviNia), written for this project.
 // Builds the FenviNia answer contracts from the data file: settings, nodes, lists with paging, documents, search, the ad scheme.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Replacement of the Velmenix content web service (ITabletService, part 002), written for this project.
+// Replacement of the Velmenix content web service (ITabletService, in FenviNia), written for this project.
 // The data file's model: what data/content.json holds, read with Newtonsoft.Json, with its dates resolved.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Replacement of the Velmenix content web service (ITabletService, part 002), written for this project.
+// Replacement of the Velmenix content web service (ITabletService, in FenviNia), written for this project.
 // The HTTP side: HttpListener on 127.0.0.1, routing of every ITabletService route (after any ".svc" service prefix),
 // the lastchangeid header, purchases per user, statistics and device tokens, static pictures and banner bodies.
 using System;

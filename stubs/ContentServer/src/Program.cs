@@ -1,4 +1,4 @@
-// Replacement of the Velmenix content web service (ITabletService, part 002), written for this project.
+// Replacement of the Velmenix content web service (ITabletService, in FenviNia), written for this project.
 // Command line: ContentServer.exe [port] [data file]; port 0 (the default) takes a free port. Runs until Ctrl+C or kill.
 using System;
 using System.Threading;

@@ -1,4 +1,4 @@
-// Replacement of the Velmenix content web service (ITabletService, part 002), written for this project.
+// Replacement of the Velmenix content web service (ITabletService, in FenviNia), written for this project.
 // What the server received, kept for tests.
 using System;
 using System.Collections.Generic;
