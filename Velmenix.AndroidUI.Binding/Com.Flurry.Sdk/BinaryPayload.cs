@@ -21,15 +21,15 @@ namespace Com.Flurry.Sdk {
 					return;
 			}
 
-			var __arrayStore0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			if (GetType () != typeof (BinaryPayload)) {
 				SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "([B)V", new JValue (__arrayStore0)),
+							JNIEnv.StartCreateInstance (GetType (), "([B)V", new JValue (native_p0)),
 							JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "([B)V", new JValue (__arrayStore0));
+				JNIEnv.FinishCreateInstance (Handle, "([B)V", new JValue (native_p0));
 				if (p0 != null) {
-					JNIEnv.CopyArray (__arrayStore0, p0);
-					JNIEnv.DeleteLocalRef (__arrayStore0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				return;
 			}
@@ -37,13 +37,13 @@ namespace Com.Flurry.Sdk {
 			if (id_ctor_arrayB == IntPtr.Zero)
 				id_ctor_arrayB = JNIEnv.GetMethodID (class_ref, "<init>", "([B)V");
 			SetHandle (
-					JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayB, new JValue (__arrayStore0)),
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayB, new JValue (native_p0)),
 					JniHandleOwnership.TransferLocalRef);
 
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayB, new JValue (__arrayStore0));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayB, new JValue (native_p0));
 			if (p0 != null) {
-				JNIEnv.CopyArray (__arrayStore0, p0);
-				JNIEnv.DeleteLocalRef (__arrayStore0);
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
 

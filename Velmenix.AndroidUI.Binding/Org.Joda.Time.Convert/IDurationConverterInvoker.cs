@@ -10,9 +10,9 @@ namespace Org.Joda.Time.Convert {
 
 		public IDurationConverterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr value = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (value);
-			JNIEnv.DeleteLocalRef (value);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		public static new global::Org.Joda.Time.Convert.IDurationConverter GetObject (IntPtr handle, JniHandleOwnership transfer)

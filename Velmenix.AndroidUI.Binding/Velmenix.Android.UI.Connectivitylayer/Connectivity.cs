@@ -20,9 +20,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelOneVideo_jfieldId == IntPtr.Zero)
 						ListenerForModelOneVideo_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelOneVideo", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelOneVideo_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelOneVideo_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -38,9 +38,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelPublishing_jfieldId == IntPtr.Zero)
 						ListenerForModelPublishing_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelPublishing", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelPublishing_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelPublishing_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -56,9 +56,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelRadio_jfieldId == IntPtr.Zero)
 						ListenerForModelRadio_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelRadio", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelRadio_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelRadio_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -74,9 +74,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelRestore_jfieldId == IntPtr.Zero)
 						ListenerForModelRestore_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelRestore", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelRestore_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelRestore_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -92,9 +92,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelRubricator_jfieldId == IntPtr.Zero)
 						ListenerForModelRubricator_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelRubricator", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelRubricator_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelRubricator_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -110,9 +110,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelSearch_jfieldId == IntPtr.Zero)
 						ListenerForModelSearch_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelSearch", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelSearch_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelSearch_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -128,9 +128,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelSettings_jfieldId == IntPtr.Zero)
 						ListenerForModelSettings_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelSettings", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelSettings_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelSettings_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -146,9 +146,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelSplashScreen_jfieldId == IntPtr.Zero)
 						ListenerForModelSplashScreen_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelSplashScreen", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelSplashScreen_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelSplashScreen_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -164,9 +164,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelSubscriptions_jfieldId == IntPtr.Zero)
 						ListenerForModelSubscriptions_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelSubscriptions", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelSubscriptions_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelSubscriptions_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
@@ -182,9 +182,9 @@ namespace Velmenix.Android.UI.Connectivitylayer
 				set {
 					if (ListenerForModelVideos_jfieldId == IntPtr.Zero)
 						ListenerForModelVideos_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ListenerForModelVideos", "Lvelmenix/android/ui/connectivitylayer/Connectivity$ConnectivityListenerType;");
-					IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-					JNIEnv.SetStaticField (class_ref, ListenerForModelVideos_jfieldId, __ret);
-					JNIEnv.DeleteLocalRef (__ret);
+					IntPtr __value = JNIEnv.ToLocalJniHandle (value);
+					JNIEnv.SetStaticField (class_ref, ListenerForModelVideos_jfieldId, __value);
+					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
 
