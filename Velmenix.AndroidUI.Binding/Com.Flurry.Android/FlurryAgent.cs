@@ -143,7 +143,7 @@ namespace Com.Flurry.Android {
 		{
 			if (id_onEndSession_Landroid_content_Context_ == IntPtr.Zero)
 				id_onEndSession_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "onEndSession", "(Landroid/content/Context;)V");
-			JNIEnv.CallStaticVoidMethod (class_ref, id_onEndSession_Landroid_content_Context_, new JValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle));
+			JNIEnv.CallStaticVoidMethod (class_ref, id_onEndSession_Landroid_content_Context_, new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle));
 		}
 
 		static IntPtr id_onError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -214,7 +214,7 @@ namespace Com.Flurry.Android {
 			if (id_onStartSession_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
 				id_onStartSession_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "onStartSession", "(Landroid/content/Context;Ljava/lang/String;)V");
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JNIEnv.CallStaticVoidMethod (class_ref, id_onStartSession_Landroid_content_Context_Ljava_lang_String_, new JValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle), new JValue (native_p1));
+			JNIEnv.CallStaticVoidMethod (class_ref, id_onStartSession_Landroid_content_Context_Ljava_lang_String_, new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle), new JValue (native_p1));
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
@@ -260,7 +260,7 @@ namespace Com.Flurry.Android {
 		{
 			if (id_setLocationCriteria_Landroid_location_Criteria_ == IntPtr.Zero)
 				id_setLocationCriteria_Landroid_location_Criteria_ = JNIEnv.GetStaticMethodID (class_ref, "setLocationCriteria", "(Landroid/location/Criteria;)V");
-			JNIEnv.CallStaticVoidMethod (class_ref, id_setLocationCriteria_Landroid_location_Criteria_, new JValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle));
+			JNIEnv.CallStaticVoidMethod (class_ref, id_setLocationCriteria_Landroid_location_Criteria_, new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle));
 		}
 
 		static IntPtr id_setLogEnabled_Z;

@@ -21,7 +21,7 @@ namespace Org.Joda.Time.Field
 			{
 				if (id_getMillis == IntPtr.Zero)
 					id_getMillis = JNIEnv.GetMethodID (AbstractReadableInstantFieldProperty.class_ref, "getMillis", "()J");
-				return JNIEnv.CallLongMethod ((( global::Java.Lang.Object) this).Handle, id_getMillis);
+				return JNIEnv.CallLongMethod (Handle, id_getMillis);
 			}
 		}
 	}

@@ -39,7 +39,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SearchPeriod']/field[@name='Day_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.SearchPeriod
 			[global::Android.Runtime.RegisterAttribute ("Day_VALUE")]
-			public const int DayVALUE = (int) 0;
+			public const int DayVALUE = 0;
 			static IntPtr Day_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Day")]
@@ -61,7 +61,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SearchPeriod']/field[@name='Week_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Week_VALUE")]
-			public const int WeekVALUE = (int) 1;
+			public const int WeekVALUE = 1;
 			static IntPtr Week_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Week")]
@@ -83,7 +83,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SearchPeriod']/field[@name='Month_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Month_VALUE")]
-			public const int MonthVALUE = (int) 2;
+			public const int MonthVALUE = 2;
 			static IntPtr Month_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Month")]
@@ -105,7 +105,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SearchPeriod']/field[@name='Year_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Year_VALUE")]
-			public const int YearVALUE = (int) 3;
+			public const int YearVALUE = 3;
 			static IntPtr Year_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Year")]
@@ -199,7 +199,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$DocFontSize']/field[@name='DocFontSizeUnknown_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.DocFontSize
 			[global::Android.Runtime.RegisterAttribute ("DocFontSizeUnknown_VALUE")]
-			public const int DocFontSizeUnknownVALUE = (int) 0;
+			public const int DocFontSizeUnknownVALUE = 0;
 			static IntPtr DocFontSizeUnknown_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("DocFontSizeUnknown")]
@@ -221,7 +221,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$DocFontSize']/field[@name='Standard_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Standard_VALUE")]
-			public const int StandardVALUE = (int) 1;
+			public const int StandardVALUE = 1;
 			static IntPtr Standard_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Standard")]
@@ -243,7 +243,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$DocFontSize']/field[@name='Big_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Big_VALUE")]
-			public const int BigVALUE = (int) 2;
+			public const int BigVALUE = 2;
 			static IntPtr Big_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Big")]
@@ -265,7 +265,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$DocFontSize']/field[@name='SuperBig_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("SuperBig_VALUE")]
-			public const int SuperBigVALUE = (int) 3;
+			public const int SuperBigVALUE = 3;
 			static IntPtr SuperBig_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("SuperBig")]
@@ -359,7 +359,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$BannerType']/field[@name='Promo_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.BannerType
 			[global::Android.Runtime.RegisterAttribute ("Promo_VALUE")]
-			public const int PromoVALUE = (int) 0;
+			public const int PromoVALUE = 0;
 			static IntPtr Promo_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Promo")]
@@ -381,7 +381,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$BannerType']/field[@name='FullScreen_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("FullScreen_VALUE")]
-			public const int FullScreenVALUE = (int) 1;
+			public const int FullScreenVALUE = 1;
 			static IntPtr FullScreen_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("FullScreen")]
@@ -403,7 +403,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$BannerType']/field[@name='Bottom_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Bottom_VALUE")]
-			public const int BottomVALUE = (int) 2;
+			public const int BottomVALUE = 2;
 			static IntPtr Bottom_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Bottom")]
@@ -425,7 +425,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$BannerType']/field[@name='DocumentAd_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("DocumentAd_VALUE")]
-			public const int DocumentAdVALUE = (int) 3;
+			public const int DocumentAdVALUE = 3;
 			static IntPtr DocumentAd_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("DocumentAd")]
@@ -447,7 +447,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$BannerType']/field[@name='List_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("List_VALUE")]
-			public const int ListVALUE = (int) 4;
+			public const int ListVALUE = 4;
 			static IntPtr List_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("List")]
@@ -541,7 +541,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AndroidType']/field[@name='AndroidTypeUnknown_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.AndroidType
 			[global::Android.Runtime.RegisterAttribute ("AndroidTypeUnknown_VALUE")]
-			public const int AndroidTypeUnknownVALUE = (int) 0;
+			public const int AndroidTypeUnknownVALUE = 0;
 			static IntPtr AndroidTypeUnknown_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("AndroidTypeUnknown")]
@@ -563,7 +563,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AndroidType']/field[@name='Tablet_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Tablet_VALUE")]
-			public const int TabletVALUE = (int) 1;
+			public const int TabletVALUE = 1;
 			static IntPtr Tablet_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Tablet")]
@@ -585,7 +585,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AndroidType']/field[@name='Smartphone_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("Smartphone_VALUE")]
-			public const int SmartphoneVALUE = (int) 2;
+			public const int SmartphoneVALUE = 2;
 			static IntPtr Smartphone_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("Smartphone")]
@@ -679,7 +679,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='UnknownFavoriteType_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.FavoriteType
 			[global::Android.Runtime.RegisterAttribute ("UnknownFavoriteType_VALUE")]
-			public const int UnknownFavoriteTypeVALUE = (int) 0;
+			public const int UnknownFavoriteTypeVALUE = 0;
 			static IntPtr UnknownFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("UnknownFavoriteType")]
@@ -701,7 +701,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='DocumentFavoriteType_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("DocumentFavoriteType_VALUE")]
-			public const int DocumentFavoriteTypeVALUE = (int) 1;
+			public const int DocumentFavoriteTypeVALUE = 1;
 			static IntPtr DocumentFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("DocumentFavoriteType")]
@@ -723,7 +723,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='VideoFavoriteType_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("VideoFavoriteType_VALUE")]
-			public const int VideoFavoriteTypeVALUE = (int) 2;
+			public const int VideoFavoriteTypeVALUE = 2;
 			static IntPtr VideoFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("VideoFavoriteType")]
@@ -745,7 +745,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='GalleryFavoriteType_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("GalleryFavoriteType_VALUE")]
-			public const int GalleryFavoriteTypeVALUE = (int) 3;
+			public const int GalleryFavoriteTypeVALUE = 3;
 			static IntPtr GalleryFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("GalleryFavoriteType")]
@@ -767,7 +767,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='NewsFavoriteType_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("NewsFavoriteType_VALUE")]
-			public const int NewsFavoriteTypeVALUE = (int) 4;
+			public const int NewsFavoriteTypeVALUE = 4;
 			static IntPtr NewsFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("NewsFavoriteType")]
@@ -789,7 +789,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$FavoriteType']/field[@name='AudioFavoriteType_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("AudioFavoriteType_VALUE")]
-			public const int AudioFavoriteTypeVALUE = (int) 5;
+			public const int AudioFavoriteTypeVALUE = 5;
 			static IntPtr AudioFavoriteType_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("AudioFavoriteType")]
@@ -883,7 +883,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AdForViewRequestType']/field[@name='CacheData_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.AdForViewRequestType
 			[global::Android.Runtime.RegisterAttribute ("CacheData_VALUE")]
-			public const int CacheDataVALUE = (int) 0;
+			public const int CacheDataVALUE = 0;
 			static IntPtr CacheData_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("CacheData")]
@@ -905,7 +905,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AdForViewRequestType']/field[@name='ServerData_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("ServerData_VALUE")]
-			public const int ServerDataVALUE = (int) 1;
+			public const int ServerDataVALUE = 1;
 			static IntPtr ServerData_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("ServerData")]
@@ -927,7 +927,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AdForViewRequestType']/field[@name='BottomData_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("BottomData_VALUE")]
-			public const int BottomDataVALUE = (int) 2;
+			public const int BottomDataVALUE = 2;
 			static IntPtr BottomData_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("BottomData")]
@@ -949,7 +949,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AdForViewRequestType']/field[@name='ListData_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("ListData_VALUE")]
-			public const int ListDataVALUE = (int) 3;
+			public const int ListDataVALUE = 3;
 			static IntPtr ListData_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("ListData")]
@@ -971,7 +971,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$AdForViewRequestType']/field[@name='DocumentData_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("DocumentData_VALUE")]
-			public const int DocumentDataVALUE = (int) 4;
+			public const int DocumentDataVALUE = 4;
 			static IntPtr DocumentData_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("DocumentData")]
@@ -1065,7 +1065,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SystemEventType']/field[@name='UnknownSysEvent_VALUE']"
 			// The following are fields from: velmenix.android.ui.connectivitylayer.Types.SystemEventType
 			[global::Android.Runtime.RegisterAttribute ("UnknownSysEvent_VALUE")]
-			public const int UnknownSysEventVALUE = (int) 0;
+			public const int UnknownSysEventVALUE = 0;
 			static IntPtr UnknownSysEvent_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("UnknownSysEvent")]
@@ -1087,7 +1087,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SystemEventType']/field[@name='EnteredBackground_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("EnteredBackground_VALUE")]
-			public const int EnteredBackgroundVALUE = (int) 1;
+			public const int EnteredBackgroundVALUE = 1;
 			static IntPtr EnteredBackground_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("EnteredBackground")]
@@ -1109,7 +1109,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.connectivitylayer']/class[@name='Types$SystemEventType']/field[@name='WillEnterForeground_VALUE']"
 			[global::Android.Runtime.RegisterAttribute ("WillEnterForeground_VALUE")]
-			public const int WillEnterForegroundVALUE = (int) 2;
+			public const int WillEnterForegroundVALUE = 2;
 			static IntPtr WillEnterForeground_jfieldId;
 
 			[global::Android.Runtime.RegisterAttribute ("WillEnterForeground")]

@@ -13,25 +13,25 @@ namespace Velmenix.Android.UI.Modelmanagers.Links
 	[global::Android.Runtime.Register ("velmenix/android/ui/modelmanagers/links/LinksManager", DoNotGenerateAcw=true)]
 	public class LinksManager : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("EVENT_TYPE_BANNER")]
-		public const int EventTypeBanner = (int) 10;
+		public const int EventTypeBanner = 10;
 		[global::Android.Runtime.Register ("EVENT_TYPE_EMAIL")]
-		public const int EventTypeEmail = (int) 7;
+		public const int EventTypeEmail = 7;
 		[global::Android.Runtime.Register ("EVENT_TYPE_GOOGLE_PLAY_MOVIE")]
-		public const int EventTypeGooglePlayMovie = (int) 4;
+		public const int EventTypeGooglePlayMovie = 4;
 		[global::Android.Runtime.Register ("EVENT_TYPE_GOOGLE_PLAY_STORE")]
-		public const int EventTypeGooglePlayStore = (int) 3;
+		public const int EventTypeGooglePlayStore = 3;
 		[global::Android.Runtime.Register ("EVENT_TYPE_HTML_FORM")]
-		public const int EventTypeHtmlForm = (int) 9;
+		public const int EventTypeHtmlForm = 9;
 		[global::Android.Runtime.Register ("EVENT_TYPE_LINK")]
-		public const int EventTypeLink = (int) 1;
+		public const int EventTypeLink = 1;
 		[global::Android.Runtime.Register ("EVENT_TYPE_MAP")]
-		public const int EventTypeMap = (int) 5;
+		public const int EventTypeMap = 5;
 		[global::Android.Runtime.Register ("EVENT_TYPE_PHONE_CALL")]
-		public const int EventTypePhoneCall = (int) 2;
+		public const int EventTypePhoneCall = 2;
 		[global::Android.Runtime.Register ("EVENT_TYPE_SMS")]
-		public const int EventTypeSms = (int) 8;
+		public const int EventTypeSms = 8;
 		[global::Android.Runtime.Register ("EVENT_TYPE_YOUTUBE")]
-		public const int EventTypeYoutube = (int) 6;
+		public const int EventTypeYoutube = 6;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

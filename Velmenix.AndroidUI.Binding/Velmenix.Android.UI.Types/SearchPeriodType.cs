@@ -129,22 +129,22 @@ namespace Velmenix.Android.UI.Types {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.types']/class[@name='SearchPeriodType']/field[@name='NONE']"
 		[global::Android.Runtime.Register ("NONE")]
-		public const int None = (int) -1;
+		public const int None = -1;
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.types']/class[@name='SearchPeriodType']/field[@name='DAY']"
 		[global::Android.Runtime.Register ("DAY")]
-		public const int Day = (int) 1;
+		public const int Day = 1;
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.types']/class[@name='SearchPeriodType']/field[@name='WEEK']"
 		[global::Android.Runtime.Register ("WEEK")]
-		public const int Week = (int) 2;
+		public const int Week = 2;
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.types']/class[@name='SearchPeriodType']/field[@name='MONTH']"
 		[global::Android.Runtime.Register ("MONTH")]
-		public const int Month = (int) 3;
+		public const int Month = 3;
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='velmenix.android.ui.types']/class[@name='SearchPeriodType']/field[@name='YEAR']"
 		[global::Android.Runtime.Register ("YEAR")]
-		public const int Year = (int) 4;
+		public const int Year = 4;
 	}
 }

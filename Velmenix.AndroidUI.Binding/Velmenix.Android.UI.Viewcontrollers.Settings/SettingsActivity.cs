@@ -93,9 +93,9 @@ namespace Velmenix.Android.UI.Viewcontrollers.Settings
 			try {
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCheckedChanged_Landroid_widget_CompoundButton_Z, new JValue (p0), new JValue (p1));
+					JNIEnv.CallVoidMethod  (Handle, id_onCheckedChanged_Landroid_widget_CompoundButton_Z, new JValue (p0), new JValue (p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V"), new JValue (p0), new JValue (p1));
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V"), new JValue (p0), new JValue (p1));
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
