@@ -273,8 +273,7 @@ namespace Com.Flurry.Sdk
 		{
 			global::Com.Flurry.Sdk.KeyValueStore __this = global::Java.Lang.Object.GetObject<global::Com.Flurry.Sdk.KeyValueStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LookupValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.LookupValue (p0));
 		}
 #pragma warning restore 0169
 

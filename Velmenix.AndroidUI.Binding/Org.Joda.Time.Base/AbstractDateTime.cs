@@ -667,8 +667,7 @@ namespace Org.Joda.Time.Base {
 		{
 			global::Org.Joda.Time.Base.AbstractDateTime __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Base.AbstractDateTime> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.ToString (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.ToString (p0));
 		}
 #pragma warning restore 0169
 
@@ -704,8 +703,7 @@ namespace Org.Joda.Time.Base {
 			global::Org.Joda.Time.Base.AbstractDateTime __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Base.AbstractDateTime> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Locale p1 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.ToString (p0, p1));
-			return __ret;
+			return JNIEnv.NewString (__this.ToString (p0, p1));
 		}
 #pragma warning restore 0169
 

@@ -85,8 +85,7 @@ namespace Org.Joda.Time.Base {
 		{
 			global::Org.Joda.Time.Base.AbstractPartial __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Base.AbstractPartial> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object another = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_another, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CompareTo (another);
-			return __ret;
+			return __this.CompareTo (another);
 		}
 #pragma warning restore 0169
 	
@@ -111,8 +110,7 @@ namespace Org.Joda.Time.Base {
 			if (id_compareTo_Ljava_lang_Object_ == IntPtr.Zero)
 				id_compareTo_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Ljava/lang/Object;)I");
 			try {
-				int __ret = JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, new JValue (another));
-				return __ret;
+				return JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, new JValue (another));
 			} finally {
 			}
 		}

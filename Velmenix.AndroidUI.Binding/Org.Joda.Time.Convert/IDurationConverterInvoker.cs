@@ -57,8 +57,7 @@ namespace Org.Joda.Time.Convert {
 		{
 			global::Org.Joda.Time.Convert.IDurationConverter __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Convert.IDurationConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.GetDurationMillis (p0);
-			return __ret;
+			return __this.GetDurationMillis (p0);
 		}
 #pragma warning restore 0169
 
@@ -67,8 +66,7 @@ namespace Org.Joda.Time.Convert {
 		{
 			if (id_getDurationMillis_Ljava_lang_Object_ == IntPtr.Zero)
 				id_getDurationMillis_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getDurationMillis", "(Ljava/lang/Object;)J");
-			long __ret = JNIEnv.CallLongMethod  (Handle, id_getDurationMillis_Ljava_lang_Object_, new JValue (p0));
-			return __ret;
+			return JNIEnv.CallLongMethod  (Handle, id_getDurationMillis_Ljava_lang_Object_, new JValue (p0));
 		}
 
 		static Delegate cb_getSupportedType;

@@ -482,8 +482,7 @@ namespace Org.Joda.Time.Field
     {
       global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       global::Java.Util.Locale p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p0, JniHandleOwnership.DoNotTransfer);
-      IntPtr __ret = global::Android.Runtime.JNIEnv.NewString (__this.GetAsShortText (p0));
-      return __ret;
+      return global::Android.Runtime.JNIEnv.NewString (__this.GetAsShortText (p0));
     }
 #pragma warning restore 0169
 
@@ -520,8 +519,7 @@ namespace Org.Joda.Time.Field
     {
       global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       global::Java.Util.Locale p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p0, JniHandleOwnership.DoNotTransfer);
-      IntPtr __ret = global::Android.Runtime.JNIEnv.NewString (__this.GetAsText (p0));
-      return __ret;
+      return global::Android.Runtime.JNIEnv.NewString (__this.GetAsText (p0));
     }
 #pragma warning restore 0169
 
@@ -558,8 +556,7 @@ namespace Org.Joda.Time.Field
     {
       global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       global::Java.Util.Locale p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p0, JniHandleOwnership.DoNotTransfer);
-      int __ret = __this.GetMaximumShortTextLength (p0);
-      return __ret;
+      return __this.GetMaximumShortTextLength (p0);
     }
 #pragma warning restore 0169
 
@@ -595,8 +592,7 @@ namespace Org.Joda.Time.Field
     {
       global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.Field.AbstractReadableInstantFieldProperty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       global::Java.Util.Locale p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Locale> (native_p0, JniHandleOwnership.DoNotTransfer);
-      int __ret = __this.GetMaximumTextLength (p0);
-      return __ret;
+      return __this.GetMaximumTextLength (p0);
     }
 #pragma warning restore 0169
 

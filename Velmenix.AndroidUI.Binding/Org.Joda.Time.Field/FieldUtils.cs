@@ -45,8 +45,7 @@ namespace Org.Joda.Time.Field
 		{
 			if (id_equals_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
 				id_equals_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "equals", "(Ljava/lang/Object;Ljava/lang/Object;)Z");
-			bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_equals_Ljava_lang_Object_Ljava_lang_Object_, new JValue (p0), new JValue (p1));
-			return __ret;
+			return JNIEnv.CallStaticBooleanMethod  (class_ref, id_equals_Ljava_lang_Object_Ljava_lang_Object_, new JValue (p0), new JValue (p1));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.joda.time.field']/class[@name='FieldUtils']/method[@name='getWrappedValue' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"

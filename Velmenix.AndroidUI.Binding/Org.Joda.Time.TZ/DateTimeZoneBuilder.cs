@@ -92,8 +92,7 @@ namespace Org.Joda.Time.TZ
 		{
 			global::Org.Joda.Time.TZ.DateTimeZoneBuilder __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.TZ.DateTimeZoneBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddRecurringSavings (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddRecurringSavings (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9));
 		}
 #pragma warning restore 0169
 
@@ -127,8 +126,7 @@ namespace Org.Joda.Time.TZ
 		{
 			global::Org.Joda.Time.TZ.DateTimeZoneBuilder __this = global::Java.Lang.Object.GetObject<global::Org.Joda.Time.TZ.DateTimeZoneBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFixedSavings (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SetFixedSavings (p0, p1));
 		}
 #pragma warning restore 0169
 

@@ -156,8 +156,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$SearchPeriod;");
-				Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -316,8 +315,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$DocFontSize;");
-				Velmenix.Android.UI.Connectivitylayer.Types.DocFontSize __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.DocFontSize> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.DocFontSize> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -498,8 +496,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$BannerType;");
-				Velmenix.Android.UI.Connectivitylayer.Types.BannerType __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.BannerType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.BannerType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -636,8 +633,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$AndroidType;");
-				Velmenix.Android.UI.Connectivitylayer.Types.AndroidType __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.AndroidType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.AndroidType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -840,8 +836,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$FavoriteType;");
-				Velmenix.Android.UI.Connectivitylayer.Types.FavoriteType __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.FavoriteType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.FavoriteType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -1022,8 +1017,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$AdForViewRequestType;");
-				Velmenix.Android.UI.Connectivitylayer.Types.AdForViewRequestType __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.AdForViewRequestType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.AdForViewRequestType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;
@@ -1160,8 +1154,7 @@ namespace Velmenix.Android.UI.Connectivitylayer
 			{
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lvelmenix/android/ui/connectivitylayer/Types$SystemEventType;");
-				Velmenix.Android.UI.Connectivitylayer.Types.SystemEventType __ret = global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.SystemEventType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Velmenix.Android.UI.Connectivitylayer.Types.SystemEventType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_values;

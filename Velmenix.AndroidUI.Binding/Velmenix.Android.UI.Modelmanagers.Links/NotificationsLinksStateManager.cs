@@ -192,8 +192,7 @@ namespace Velmenix.Android.UI.Modelmanagers.Links {
 		{
 			global::Velmenix.Android.UI.Modelmanagers.Links.NotificationsLinksStateManager __this = global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Modelmanagers.Links.NotificationsLinksStateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLinkFromActivityIntent (p0);
-			return __ret;
+			return __this.SetLinkFromActivityIntent (p0);
 		}
 #pragma warning restore 0169
 
@@ -226,8 +225,7 @@ namespace Velmenix.Android.UI.Modelmanagers.Links {
 		{
 			global::Velmenix.Android.UI.Modelmanagers.Links.NotificationsLinksStateManager __this = global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Modelmanagers.Links.NotificationsLinksStateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLinkFromOnIntent (p0);
-			return __ret;
+			return __this.SetLinkFromOnIntent (p0);
 		}
 #pragma warning restore 0169
 

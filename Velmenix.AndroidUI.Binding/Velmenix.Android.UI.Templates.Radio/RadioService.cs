@@ -227,8 +227,7 @@ namespace Velmenix.Android.UI.Templates.Radio
             RadioService service = Java.Lang.Object.GetObject<RadioService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             MediaPlayer player = Java.Lang.Object.GetObject<MediaPlayer>(native_p0, JniHandleOwnership.DoNotTransfer);
             MediaError what = (MediaError) native_p1;
-            bool handled = service.OnError(player, what, p2);
-            return handled;
+            return service.OnError(player, what, p2);
         }
 
         [Register("onError", "(Landroid/media/MediaPlayer;II)Z", "GetOnError_Landroid_media_MediaPlayer_IIHandler")]

@@ -89,8 +89,7 @@ namespace Velmenix.Android.UI.Types {
 		{
 			if (id_convertToSearchPeriod_Lvelmenix_android_ui_types_SearchPeriodType_ == IntPtr.Zero)
 				id_convertToSearchPeriod_Lvelmenix_android_ui_types_SearchPeriodType_ = JNIEnv.GetStaticMethodID (class_ref, "convertToSearchPeriod", "(Lvelmenix/android/ui/types/SearchPeriodType;)Lvelmenix/android/ui/connectivitylayer/Types$SearchPeriod;");
-			global::Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod __ret = global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_convertToSearchPeriod_Lvelmenix_android_ui_types_SearchPeriodType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Connectivitylayer.Types.SearchPeriod> (JNIEnv.CallStaticObjectMethod  (class_ref, id_convertToSearchPeriod_Lvelmenix_android_ui_types_SearchPeriodType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_convertToSearchPeriodType_Lvelmenix_android_ui_connectivitylayer_Types_SearchPeriod_;
@@ -100,8 +99,7 @@ namespace Velmenix.Android.UI.Types {
 		{
 			if (id_convertToSearchPeriodType_Lvelmenix_android_ui_connectivitylayer_Types_SearchPeriod_ == IntPtr.Zero)
 				id_convertToSearchPeriodType_Lvelmenix_android_ui_connectivitylayer_Types_SearchPeriod_ = JNIEnv.GetStaticMethodID (class_ref, "convertToSearchPeriodType", "(Lvelmenix/android/ui/connectivitylayer/Types$SearchPeriod;)Lvelmenix/android/ui/types/SearchPeriodType;");
-			global::Velmenix.Android.UI.Types.SearchPeriodType __ret = global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Types.SearchPeriodType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_convertToSearchPeriodType_Lvelmenix_android_ui_connectivitylayer_Types_SearchPeriod_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Velmenix.Android.UI.Types.SearchPeriodType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_convertToSearchPeriodType_Lvelmenix_android_ui_connectivitylayer_Types_SearchPeriod_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_toCode_Ljava_lang_String_;

@@ -60,8 +60,7 @@ namespace Velmenix.Android.UI.Viewcontrollers.Settings
 				id_createIntent_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "createIntent", "(Landroid/content/Context;I)Landroid/content/Intent;");
 			try {
 
-				global::Android.Content.Intent __ret = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIntent_Landroid_content_Context_I, new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createIntent_Landroid_content_Context_I, new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
