@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Flurry.Android {

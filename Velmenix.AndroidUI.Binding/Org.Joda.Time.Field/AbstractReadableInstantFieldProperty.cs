@@ -1,11 +1,5 @@
 using System;
-using System.Text;
 using Android.Runtime;
-using Java.Interop;
-using Java.Lang;
-using Java.Text;
-using Java.Util;
-using Org.Joda.Time;
 
 namespace Org.Joda.Time.Field
 {

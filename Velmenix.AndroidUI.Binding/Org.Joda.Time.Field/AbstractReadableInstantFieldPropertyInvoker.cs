@@ -1,7 +1,5 @@
 using System;
 using Android.Runtime;
-using Org.Joda.Time;
-using Android.OS;
 
 namespace Org.Joda.Time.Field
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using JavaException = Java.Lang.Exception;
 
 namespace Org.Joda.Time.Field
 {

@@ -3,9 +3,6 @@ namespace Org.Joda.Time.TZ
 	using Android.Runtime;
 	using System;
 	
-	using System.IO;
-	using System.Text;
-	
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.joda.time.tz']/class[@name='DateTimeZoneBuilder']"
 	[global::Android.Runtime.Register ("org/joda/time/tz/DateTimeZoneBuilder", DoNotGenerateAcw=true)]
 	public class DateTimeZoneBuilder : global::Java.Lang.Object {

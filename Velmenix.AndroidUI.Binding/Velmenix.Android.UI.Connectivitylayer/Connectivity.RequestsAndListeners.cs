@@ -1,5 +1,4 @@
 using System;
-using Android.Content;
 using Android.Runtime;
 
 namespace Velmenix.Android.UI.Connectivitylayer {

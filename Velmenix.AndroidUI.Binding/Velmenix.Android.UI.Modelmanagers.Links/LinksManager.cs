@@ -1,11 +1,5 @@
 using System;
-using System.Text;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Java.Lang;
-using Android.Content;
 
 namespace Velmenix.Android.UI.Modelmanagers.Links
 {

@@ -1,4 +1,3 @@
-using Android.Content;
 using Velmenix.Android.UI.App;
 
 namespace Velmenix.Android.UI.Viewcontrollers.Settings
