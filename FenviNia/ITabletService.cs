@@ -1,4 +1,3 @@
-using System;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using FenviNia.DataContracts.Tablet;

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using FenviNia.DataContracts.Tablet;
 
 namespace FenviNia.DataContracts.Tablet
 {
