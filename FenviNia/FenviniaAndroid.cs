@@ -39,10 +39,10 @@ namespace FenviNia
             {
             }
 
-            public Temp Statistics2(Temp x)
+            public Temp Statistics2(Temp statistics)
             {
                 return ((Temp)(this.Invoke("Statistics2", new object[] {
-                            x})));
+                            statistics})));
             }
 
             public CheckSumContract CheckSum()
