@@ -29,15 +29,15 @@ namespace Miretra.Errors
                 foreach (System.Reflection.FieldInfo f in typeof(Miretra.Errors.ErrorManager).GetFields()) 
                     listError.Add((int)f.GetValue(f));
 
-            string _temp;
+            string globalCodeText;
             if (localCode == -1)//for only error's mask 
-                _temp = "-" + errorMask.ToString()+ "00"+ Math.Abs(localCode).ToString();
+                globalCodeText = "-" + errorMask.ToString()+ "00"+ Math.Abs(localCode).ToString();
             else
-                _temp = errorMask.ToString() + localCode.ToString();
+                globalCodeText = errorMask.ToString() + localCode.ToString();
             
             
 
-            int _globalCode = Convert.ToInt32(_temp);
+            int _globalCode = Convert.ToInt32(globalCodeText);
 
             if (listError.Contains(_globalCode))
                 globalCodeError = _globalCode;
