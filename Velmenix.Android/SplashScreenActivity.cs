@@ -3,11 +3,8 @@ using System;
 using ConnectivityLayer;
 
 using Andr = global::Android;
-using Miretra.EventManager;
 using Android.OS;
-using Miretra.Logger;
 using Velmenix.BusinessLogics;
-using Xamarin.InAppBilling;
 using Velmenix.CommonClasses;
 
 namespace Velmenix.Android
