@@ -2,7 +2,7 @@ using System;
 
 namespace Velmenix.CommonClasses
 {
-    // The bool of the (message, bool) constructors is passed as false by every caller; its meaning is not used here.
+    // The bool of the (message, bool) constructors is not used; every caller passes false.
 
     public class NotInitializedException : Exception
     {
