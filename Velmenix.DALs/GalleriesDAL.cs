@@ -1,5 +1,3 @@
-using FenviNia;
-using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
 
 namespace Velmenix.DALs

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using System.Reflection;
-using System.Collections;
-using System.ServiceModel.Description;
 using FenviNia;
 using Velmenix.LocalStorage;
 using Velmenix.CommonClasses;
 using ConnectivityLayer;
 using FenviNia.DataContracts.Tablet;
-using static Velmenix.CommonClasses.SystemHelper;
-using System.ServiceModel.Dispatcher;
 
-using Newtonsoft.Json;
 using System.ServiceModel.Channels;
 
 

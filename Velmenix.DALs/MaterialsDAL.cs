@@ -1,6 +1,4 @@
 using System;
-using FenviNia;
-using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
 
 namespace Velmenix.DALs

@@ -1,11 +1,4 @@
-using FenviNia;
-using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
-
-using System.ServiceModel.Dispatcher;
-using System.ServiceModel;
-using static Velmenix.CommonClasses.SystemHelper;
-using System.ServiceModel.Description;
 
 namespace Velmenix.DALs
 {
