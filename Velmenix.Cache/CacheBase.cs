@@ -1,13 +1,11 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
 using ProtoBuf;
 using Velmenix.CommonClasses;
-using System.Reflection;
 
 namespace Velmenix.Cache
 {

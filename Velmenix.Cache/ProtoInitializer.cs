@@ -1,4 +1,3 @@
-using FenviNia.DataContracts.Tablet;
 using ProtoBuf.Meta;
 
 namespace Velmenix.Cache
