@@ -96,35 +96,35 @@ namespace Velmenix.Cache
 			}
 		}
 
-		private static void SerializeObject<T5> (T5 o, MemoryStream stream)
+		private static void SerializeObject<T> (T o, MemoryStream stream)
 		{
 			Init ();
-			Serializer.Serialize<T5> (stream, o);
+			Serializer.Serialize<T> (stream, o);
 		}
 
-		private static T3 DeserializeObject<T3> (MemoryStream stream)
+		private static T DeserializeObject<T> (MemoryStream stream)
 		{
 			Init ();
-			var result = Serializer.Deserialize<T3> (stream);
+			var result = Serializer.Deserialize<T> (stream);
 			MakeNonNullLists (result);
 			return result;
 		}
 
-		protected static byte[] SerializeProto<T4> (T4 o)
+		protected static byte[] SerializeProto<T> (T o)
 		{
 			using (MemoryStream stream = new MemoryStream()) {
-				SerializeObject<T4> (o, stream);
+				SerializeObject<T> (o, stream);
 				return stream.ToArray ();
 			}
 		}
 
-		protected static T2 DeserializeProto<T2> (byte[] array) where T2 : class
+		protected static T DeserializeProto<T> (byte[] array) where T : class
 		{
 			if (array == null) {
-				return (T2)((object)null);
+				return (T)((object)null);
 			}
 			using (MemoryStream stream = new MemoryStream(array)) {
-				return DeserializeObject<T2> (stream);
+				return DeserializeObject<T> (stream);
 			}
 		}
 
