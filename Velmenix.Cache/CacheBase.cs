@@ -121,7 +121,7 @@ namespace Velmenix.Cache
 		protected static T DeserializeProto<T> (byte[] array) where T : class
 		{
 			if (array == null) {
-				return (T)((object)null);
+				return null;
 			}
 			using (MemoryStream stream = new MemoryStream(array)) {
 				return DeserializeObject<T> (stream);
@@ -152,7 +152,7 @@ namespace Velmenix.Cache
 		{
 			CachedEntity ent = _storage.Get (Id, Type);
 			if (ent == null) {
-				return (T)((object)null);
+				return null;
 			}
 			if (ent.DataProto == null || ent.DataProto.Length == 0) {
 				object BFEnt = DeserializeBF (ent.Data);

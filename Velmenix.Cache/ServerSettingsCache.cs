@@ -27,7 +27,7 @@ namespace Velmenix.Cache
 			}
 			var res= _instance.GetFromStorage<SettingsContract>("ServerSettings",EntityTypeToInt(CacheEntityType.Settings));
 			if(res!=null && res is SettingsContract){
-				_settings=(SettingsContract)res;
+				_settings=res;
 			}
 		}
 
