@@ -155,8 +155,7 @@ namespace Velmenix.Cache
 				return null;
 			}
 			if (ent.DataProto == null || ent.DataProto.Length == 0) {
-				object BFEnt = DeserializeBF (ent.Data);
-				return ((BFEnt as T));
+				return DeserializeBF (ent.Data) as T;
 			}
 			return DeserializeProto<T> (ent.DataProto);
 		}

@@ -16,13 +16,11 @@ namespace Velmenix.Cache
 				if (cached) {
 					return null;
 				} else {
-					GalleriesContract response = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
-					return response;
+					return _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
 				}
 			}
 			if (cached) {
-				GalleriesContract response = GetFromStorage<GalleriesContract> (node, (int)CacheEntityType.Gallerys);
-				return response;
+				return GetFromStorage<GalleriesContract> (node, (int)CacheEntityType.Gallerys);
 			}
 			GalleriesContract gal = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
 			string newHash = gal.Technik.ServerInfo.LastChangeId;

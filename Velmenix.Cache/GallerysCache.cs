@@ -9,8 +9,7 @@ namespace Velmenix.Cache
 		public GalleryContract GetData (int Id, bool cached, string hash)
 		{
 			if (cached) {
-				GalleryContract response = GetFromStorage<GalleryContract> (Id.ToString (), (int)CacheEntityType.Gallery);
-				return response;
+				return GetFromStorage<GalleryContract> (Id.ToString (), (int)CacheEntityType.Gallery);
 			}
 			GalleryContract gal = _dal.GetData (Id.ToString (), hash);
 			string newHash = gal.Technik.ServerInfo.LastChangeId;

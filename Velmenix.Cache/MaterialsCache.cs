@@ -13,13 +13,11 @@ namespace Velmenix.Cache
 				if (cached) {
 					return null;
 				} else {
-					GroupedDocumentsContract response = _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
-					return response;
+					return _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
 				}
 			}
 			if (cached) {
-				GroupedDocumentsContract response = GetFromStorage<GroupedDocumentsContract> (nodeID, (int)CacheEntityType.Materials);
-				return response;
+				return GetFromStorage<GroupedDocumentsContract> (nodeID, (int)CacheEntityType.Materials);
 			}
 			GroupedDocumentsContract res = _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
 			string newHash = res.Technik.ServerInfo.LastChangeId;

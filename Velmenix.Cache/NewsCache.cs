@@ -15,13 +15,11 @@ namespace Velmenix.Cache
 				if (cached) {
 					return null;
 				} else {
-					ShortDocumentsContract response = _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
-					return response;
+					return _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
 				}
 			}
 			if (cached) {
-				ShortDocumentsContract response = GetFromStorage<ShortDocumentsContract> (nodeID, EntityTypeToInt (CacheEntityType.News));
-				return response;
+				return GetFromStorage<ShortDocumentsContract> (nodeID, EntityTypeToInt (CacheEntityType.News));
 			}
 			ShortDocumentsContract news = _dal.GetData (nodeID, beforeDateUnixTime, beforeDocument, hash);
 			string newHash = news.Technik.ServerInfo.LastChangeId;

@@ -17,8 +17,7 @@ namespace Velmenix.Cache
 		public VideoContract GetData (string Id, bool cached, string hash)
 		{
 			if (cached) {
-				VideoContract response = GetFromStorage<VideoContract> (Id, (int)CacheEntityType.Video);
-				return response;
+				return GetFromStorage<VideoContract> (Id, (int)CacheEntityType.Video);
 			}
 			VideoContract vid = _dal.GetData (Id, hash);
 			string newHash = vid.Technik.ServerInfo.LastChangeId;

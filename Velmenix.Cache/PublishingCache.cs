@@ -12,8 +12,7 @@ namespace Velmenix.Cache
 				if (cached) {
 					return null;
 				} else {
-					IssuesAndSubscriptionsContract response = _dal.GetData (nodeID, beforeDateUnixTime, beforeIssueId, hash);
-					return response;
+					return _dal.GetData (nodeID, beforeDateUnixTime, beforeIssueId, hash);
 				}
 			}
 			if (cached) {

@@ -15,8 +15,7 @@ namespace Velmenix.Cache
 				if (cached) {
 					return null;
 				} else {
-					VideosContract response = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
-					return response;
+					return _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
 				}
 			}
 			if (cached) {
