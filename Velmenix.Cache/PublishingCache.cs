@@ -24,14 +24,14 @@ namespace Velmenix.Cache
 					return response;
 				}
 			}
-			IssuesAndSubscriptionsContract video = _dal.GetData (nodeID, beforeDateUnixTime, beforeIssueId, hash);
-			string newHash = video.Technik.ServerInfo.LastChangeId;
-			if (video.Issues != null) {
+			IssuesAndSubscriptionsContract result = _dal.GetData (nodeID, beforeDateUnixTime, beforeIssueId, hash);
+			string newHash = result.Technik.ServerInfo.LastChangeId;
+			if (result.Issues != null) {
 				if (newHash != hash) {
-					PutToStorage<IssuesAndSubscriptionsContract> (nodeID, EntityTypeToInt (CacheEntityType.Publishing), newHash, null, video);
+					PutToStorage<IssuesAndSubscriptionsContract> (nodeID, EntityTypeToInt (CacheEntityType.Publishing), newHash, null, result);
 				}
 			}
-			return video;
+			return result;
 		}
 
 	}

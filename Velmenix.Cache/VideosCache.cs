@@ -6,16 +6,16 @@ namespace Velmenix.Cache
 {
 	public class VideosCache : CacheBase<VideosDAL>
 	{
-		public VideosContract GetData (string node, long beforeDateUnixTime, string beforeDocument, bool cached, string hash)
+		public VideosContract GetData (string node, long beforeDateUnixTime, string beforeVideo, bool cached, string hash)
 		{
 			if (string.IsNullOrEmpty (node)) {
 				return null;
 			}
-			if (beforeDateUnixTime > 0 || (beforeDocument != null && beforeDocument.Length > 0)) {
+			if (beforeDateUnixTime > 0 || (beforeVideo != null && beforeVideo.Length > 0)) {
 				if (cached) {
 					return null;
 				} else {
-					return _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
+					return _dal.GetData (node, beforeDateUnixTime, beforeVideo, hash);
 				}
 			}
 			if (cached) {
@@ -26,7 +26,7 @@ namespace Velmenix.Cache
 				
 				return response;
             }
-			VideosContract vids = _dal.GetData (node, beforeDateUnixTime, beforeDocument, hash);
+			VideosContract vids = _dal.GetData (node, beforeDateUnixTime, beforeVideo, hash);
 			string newHash = vids.Technik.ServerInfo.LastChangeId;
 			if (vids.Videos != null) {
 				if (newHash != hash) {
