@@ -185,6 +185,10 @@ namespace Velmenix.Tests
         [Fact]
         public void ShowsOfTheHourUnderWayAreNotMarkedSentWhenOlderOnesAreSent()
         {
+            // a show made in the last seconds of an hour would belong to a finished hour by the time it is sent
+            DateTime now = DateTime.Now;
+            if (now.Minute == 59 && now.Second >= 45)
+                System.Threading.Thread.Sleep(TimeSpan.FromSeconds(61 - now.Second));
             // the ad job that the test's start posts has sent its statistics, and the last went out an hour ago or more
             var jobs = (JobQueue)typeof(QueueController).GetField("_job_queue", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.True(TestApp.WaitFor(() => jobs.QueueLength == 0));
