@@ -1,6 +1,4 @@
 using Vici.CoolStorage;
-using System.Security.Cryptography;
-using System.Collections.Concurrent;
 
 namespace Velmenix.LocalStorage {
 	[MapTo("Banners")]

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Vici.CoolStorage;
-using Velmenix.CommonClasses;
 
 namespace Velmenix.LocalStorage {
 	/// <summary>

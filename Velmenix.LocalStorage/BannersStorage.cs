@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Vici.CoolStorage;
-using Velmenix.CommonClasses;
 using System.IO;
-using System.Security.Cryptography;
 
 namespace Velmenix.LocalStorage {
 	public class BannersStorage {

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using Vici.CoolStorage;
 using Velmenix.CommonClasses;
 using System;

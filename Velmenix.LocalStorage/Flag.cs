@@ -1,4 +1,3 @@
-using System;
 using Vici.CoolStorage;
 
 namespace Velmenix.LocalStorage

@@ -1,8 +1,6 @@
 using Vici.CoolStorage;
 using System.Collections.Generic;
-using Velmenix.CommonClasses;
 using System;
-using ConnectivityLayer;
 
 namespace Velmenix.LocalStorage
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Vici.CoolStorage;
 using System.IO;
 

@@ -1,10 +1,7 @@
-using ConnectivityLayer;
 using System.Collections.Concurrent;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Net.Cache;
 using System.Threading;
 using Vici.CoolStorage;
 using System.Net;
