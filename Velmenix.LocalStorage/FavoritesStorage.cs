@@ -64,14 +64,14 @@ namespace Velmenix.LocalStorage
             {
                 Delete(Id, Type, SubId);
 
-                var f = new FavoritesEntity();
+                var favorite = new FavoritesEntity();
 
-                f.Id = Id;
-                f.Type = Type;
-                f.SubId = SubId;
-                f.DateAdded = DateTime.Now;
+                favorite.Id = Id;
+                favorite.Type = Type;
+                favorite.SubId = SubId;
+                favorite.DateAdded = DateTime.Now;
 
-                f.Save();
+                favorite.Save();
 
                 t.Commit();
             }

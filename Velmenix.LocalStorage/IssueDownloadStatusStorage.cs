@@ -38,17 +38,17 @@ namespace Velmenix.LocalStorage
             {
                 using (var tr = new CSTransaction(System.Data.IsolationLevel.ReadCommitted)) 
                 {
-                    var IssueAlreadyConsidered = GetDownloadStatus(Id);
+                    var status = GetDownloadStatus(Id);
 
-                    if (IssueAlreadyConsidered == null)
+                    if (status == null)
                     {
-                        IssueAlreadyConsidered = new IssueDownloadStatus();
-                        IssueAlreadyConsidered.NodeId = Id;
+                        status = new IssueDownloadStatus();
+                        status.NodeId = Id;
                     }
 
-                    IssueAlreadyConsidered.IsComplete = Complete ? 1 : 0;
+                    status.IsComplete = Complete ? 1 : 0;
 
-                    IssueAlreadyConsidered.Save();
+                    status.Save();
 
                     tr.Commit();
 

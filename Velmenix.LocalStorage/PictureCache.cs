@@ -119,29 +119,29 @@ namespace Velmenix.LocalStorage
         {
             _last_fetch_time[URL] = DateTime.Now;
 
-            var q = (HttpWebRequest)HttpWebRequest.Create(URL);
-            q.UserAgent = "Mozilla/5.0 (Macintosh; U; Intel Mac OS X 10_6_7; en-US) AppleWebKit/534.16 (KHTML, like Gecko) Chrome/10.0.648.205 Safari/534.16";
-            q.AutomaticDecompression = DecompressionMethods.Deflate | DecompressionMethods.GZip;
-            q.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
-            q.Headers["Accept-Encoding"] = "gzip,deflate";
-            q.Headers["Accept-Language"] = "en-us";
-            q.Headers["Cache-Control"] = "max-age=0";
-            q.Headers["Accept-Charset"] = "windows-1251,utf-8;q=0.7,*;q=0.3";
+            var request = (HttpWebRequest)HttpWebRequest.Create(URL);
+            request.UserAgent = "Mozilla/5.0 (Macintosh; U; Intel Mac OS X 10_6_7; en-US) AppleWebKit/534.16 (KHTML, like Gecko) Chrome/10.0.648.205 Safari/534.16";
+            request.AutomaticDecompression = DecompressionMethods.Deflate | DecompressionMethods.GZip;
+            request.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
+            request.Headers["Accept-Encoding"] = "gzip,deflate";
+            request.Headers["Accept-Language"] = "en-us";
+            request.Headers["Cache-Control"] = "max-age=0";
+            request.Headers["Accept-Charset"] = "windows-1251,utf-8;q=0.7,*;q=0.3";
 
-            q.Timeout = (int)Constants.FetchPictureTimeout.TotalMilliseconds;
+            request.Timeout = (int)Constants.FetchPictureTimeout.TotalMilliseconds;
 
             byte[] data = null;
 
-            using (var resp = q.GetResponse())
+            using (var resp = request.GetResponse())
             using (var stream = resp.GetResponseStream())
             using (var ms = new MemoryStream(resp.ContentLength > 0 ? (int)resp.ContentLength : 0))
             {
                 var buf = new byte[4096];
 
-                int l;
+                int bytesRead;
 
-                while ((l = stream.Read(buf, 0, buf.Length)) > 0)
-                    ms.Write(buf, 0, l);
+                while ((bytesRead = stream.Read(buf, 0, buf.Length)) > 0)
+                    ms.Write(buf, 0, bytesRead);
 
                 if (ms.Length != resp.ContentLength && resp.ContentLength > 0)
                     throw new WebException("Unable to download an image", WebExceptionStatus.ReceiveFailure);
@@ -218,19 +218,19 @@ namespace Velmenix.LocalStorage
         {
             URL = FancyURL(URL);
 
-            var r = CachedPicture.ReadSafe(URL);
+            var picture = CachedPicture.ReadSafe(URL);
 
-            if (r == null && value == true)
+            if (picture == null && value == true)
             {
                 Fetch(URL, true);
                 SetInFavorites(URL, value);
                 return;
             }
             else
-            if (r != null)
+            if (picture != null)
             {
-                r.InFavorites = value ? r.InFavorites + 1 : (r.InFavorites > 0 ? r.InFavorites - 1 : 0);
-                r.Save();
+                picture.InFavorites = value ? picture.InFavorites + 1 : (picture.InFavorites > 0 ? picture.InFavorites - 1 : 0);
+                picture.Save();
             }
         }
 
@@ -242,19 +242,19 @@ namespace Velmenix.LocalStorage
         {
             URL = FancyURL(URL);
 
-            var r = CachedPicture.ReadSafe(URL);
+            var picture = CachedPicture.ReadSafe(URL);
 
-            if (r == null)
+            if (picture == null)
             {
                 Fetch(URL, true);
                 SetInDownloadedIssue(URL);
                 return;
             }
             else
-            if (r != null)
+            if (picture != null)
             {
-                r.InDownloadedIssue = 1;
-                r.Save();
+                picture.InDownloadedIssue = 1;
+                picture.Save();
             }
         }
 
@@ -265,13 +265,13 @@ namespace Velmenix.LocalStorage
         {
             using (var sem = new SemaphoreReaderWriter(_sem, SemReaderCount))
             {
-            var r = CSDatabase.RunQuery<URLResult>(
+            var rows = CSDatabase.RunQuery<URLResult>(
                         "select URL from PictureCache where ShowOnSplash=1 order by random() limit " + count.ToString());
 
-            var result = new string[r.Length];
+            var result = new string[rows.Length];
 
             for (int i = 0; i < result.Length; i++)
-                result[i] = r[i].URL;
+                result[i] = rows[i].URL;
 
             return result;
             }
