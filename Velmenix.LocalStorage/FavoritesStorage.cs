@@ -117,9 +117,7 @@ namespace Velmenix.LocalStorage
             var orderby = "Type,DateAdded-";
             var where = "Type in (" + TypeConverter.ToCommaString(Types, string.Empty) + ")";
 
-            var r = FavoritesEntity.OrderedList(orderby, where);
-
-            return r.ToArray();
+            return FavoritesEntity.OrderedList(orderby, where).ToArray();
         }
 
         /// <summary>
