@@ -45,7 +45,7 @@ namespace Velmenix.LocalStorage {
 			var settings = IntSettings.ReadSafe((int)key);
 			if (settings == null) {				
 				settings = new IntSettings();
-				settings.SettingsKey = (int)key;;				
+				settings.SettingsKey = (int)key;				
 			}
 			settings.SettingsValue = Value;
 			settings.Save();
@@ -72,7 +72,7 @@ namespace Velmenix.LocalStorage {
 			var settings = StringSettings.ReadSafe((int)key);
 			if (settings == null) {
 				settings = new StringSettings();
-				settings.SettingsKey = (int)key; ;
+				settings.SettingsKey = (int)key;
 			}
 			settings.SettingsValue = Value;
 			settings.Save();
