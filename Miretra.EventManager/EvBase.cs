@@ -100,7 +100,7 @@ namespace Miretra.EventManager
 
         private int copyValue(int value)
         {
-            return (int)(value);
+            return value;
         }
     }
 }
