@@ -1,7 +1,7 @@
 namespace ConnectivityLayer
 {
-    // Enums of the models the UI and the business logic exchange. Where the UI's Java binding (part 001, Types.cs)
-    // names a value, it is kept.
+    // Enums of the models the UI and the business logic exchange. Where the UI's Java binding
+    // (Velmenix.AndroidUI.Binding/Velmenix.Android.UI.Connectivitylayer/Types.cs) names a value, it is kept.
 
     public enum AdForViewRequestType
     {
