@@ -9,9 +9,9 @@ namespace ConnectivityLayer
 
         static Context context;
 
-        public ConnectivityAndroidEventsController(Context с_context)
+        public ConnectivityAndroidEventsController(Context c_context)
         {
-            context = с_context;
+            context = c_context;
         }
 
         public void SendEvent(String eventName, byte[] buffer)
