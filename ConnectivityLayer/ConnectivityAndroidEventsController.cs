@@ -21,9 +21,9 @@ namespace ConnectivityLayer
             LocalBroadcastManager.GetInstance(context).SendBroadcast(intent);
         }
         
-        public object AddEventObserver(String eventName, Action<byte[]> funcName)
+        public object AddEventObserver(String eventName, Action<byte[]> callback)
         {
-            ConnectivityListener receiver = new ConnectivityListener(funcName);
+            ConnectivityListener receiver = new ConnectivityListener(callback);
             LocalBroadcastManager.GetInstance(context).RegisterReceiver(receiver, new IntentFilter(eventName));
             return receiver;
         }
@@ -36,16 +36,16 @@ namespace ConnectivityLayer
         class ConnectivityListener : BroadcastReceiver
         {
 
-            Action<byte[]> funcName;
+            Action<byte[]> callback;
 
-            public ConnectivityListener(Action<byte[]> c_funcName)
+            public ConnectivityListener(Action<byte[]> c_callback)
             {
-                funcName = c_funcName;
+                callback = c_callback;
             }
 
             public override void OnReceive(Context context, Intent intent)
             {
-                funcName(intent.GetByteArrayExtra("data"));
+                callback(intent.GetByteArrayExtra("data"));
             }
         }
         

@@ -13,7 +13,7 @@ namespace ConnectivityLayer
     {
         void SendEvent(String eventName, byte[] buffer);
 
-        object AddEventObserver(String eventName, Action<byte[]> funcName);
+        object AddEventObserver(String eventName, Action<byte[]> callback);
 
         void RemoveEventObserver(object observer);
     }
