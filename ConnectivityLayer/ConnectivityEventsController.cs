@@ -46,7 +46,7 @@ namespace ConnectivityLayer
                     platformEvents.AddEventObserver(type.Name, buffer =>
                     {
                         object model = Serializer.NonGeneric.Deserialize(data.ParameterType, new MemoryStream(buffer ?? new byte[0]));
-                        EvOperator.Instance.AddEvent((EvBase)Activator.CreateInstance(type, instance, 0, 0, model));
+                        EvOperator.Instance.AddEvent((EvBase)Activator.CreateInstance(type, instance, 0, EvBase.REQUEST_ID_IS_NOT_SET, model));
                     });
                 }
             }
