@@ -4,7 +4,6 @@ using ConnectivityLayer;
 
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
-using Velmenix.Cache;
 
 using FenviNia.DataContracts.Tablet;
 

@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using FenviNia.DataContracts.Tablet;
-
 using ConnectivityLayer;
 
-using Velmenix.DALs;
 using Velmenix.CommonClasses;
-using Android.Views;
 
-using Android.App;
-using Android.Runtime;
 using Android.Content;
-using Android.Support.V4.Content;
 
 namespace Velmenix.BusinessLogics
 {

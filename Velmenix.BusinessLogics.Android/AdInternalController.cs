@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ConnectivityLayer;
 using Miretra.EventManager;
-using Miretra.Logger;
 using Velmenix.Cache;
 using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;

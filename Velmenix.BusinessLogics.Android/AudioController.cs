@@ -1,9 +1,6 @@
 using ConnectivityLayer;
-using Velmenix.CommonClasses;
 using Velmenix.Cache;
 using System;
-
-using Android.Content;
 
 namespace Velmenix.BusinessLogics
 {

@@ -5,7 +5,6 @@ using ConnectivityLayer;
 using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
 
-using Android.Content;
 using Velmenix.LocalStorage;
 
 namespace Velmenix.BusinessLogics

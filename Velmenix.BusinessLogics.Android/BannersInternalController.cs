@@ -8,7 +8,6 @@ using FenviNia.DataContracts.Tablet;
 
 using System.Net;
 using System.IO;
-using Android.Content;
 
 namespace Velmenix.BusinessLogics
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using ConnectivityLayer;
-using Velmenix.Cache;
 using Velmenix.LocalStorage;
 
 namespace Velmenix.BusinessLogics

@@ -6,8 +6,6 @@ using Miretra.EventManager;
 using ConnectivityLayer;
 using Vici.CoolStorage;
 using Miretra.Logger;
-using FenviNia.DataContracts.Tablet;
-using Velmenix.Cache;
 
 namespace Velmenix.BusinessLogics
 {

@@ -1,7 +1,6 @@
 using System;
 using Velmenix.Cache;
 using FenviNia.DataContracts.Tablet;
-using Velmenix.CommonClasses;
 using ConnectivityLayer;
 using Velmenix.LocalStorage;
 

@@ -4,11 +4,9 @@ using System.Linq;
 using Android.Content;
 using Android.Support.V4.Content;
 using ConnectivityLayer;
-using Miretra.EventManager;
 using Miretra.Logger;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
-using Velmenix.CommonClasses;
 using Velmenix.LocalStorage;
 using System.Threading;
 

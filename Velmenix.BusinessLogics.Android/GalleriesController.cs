@@ -1,9 +1,6 @@
 using System;
-using Miretra.EventManager;
-using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
-using Velmenix.LocalStorage;
 using ConnectivityLayer;
 
 namespace Velmenix.BusinessLogics

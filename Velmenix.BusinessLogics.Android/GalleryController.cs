@@ -1,7 +1,4 @@
 using System;
-using Miretra.EventManager;
-using Miretra.Logger;
-using Velmenix.CommonClasses;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
 using Velmenix.LocalStorage;

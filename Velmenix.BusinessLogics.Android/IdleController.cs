@@ -1,10 +1,7 @@
 using System;
 
-using Velmenix.CommonClasses;
 using Miretra.EventManager;
 using ConnectivityLayer;
-using Miretra.Logger;
-using Velmenix.DALs;
 
 namespace Velmenix.BusinessLogics
 {

@@ -5,8 +5,6 @@ using ConnectivityLayer;
 using Miretra.EventManager;
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
-using Miretra.Logger;
-using FenviNia;
 using Velmenix.Cache;
 
 namespace Velmenix.BusinessLogics

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using System.Runtime.CompilerServices;
-using System.Security.Permissions;
 
 using Miretra.Logger;
 using Velmenix.LocalStorage;

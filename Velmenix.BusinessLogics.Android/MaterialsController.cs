@@ -1,12 +1,8 @@
 using System;
 
-using Miretra.EventManager;
-using Velmenix.CommonClasses;
 using ConnectivityLayer;
-using Velmenix.DALs;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
-using Miretra.Logger;
 using Velmenix.LocalStorage;
 
 namespace Velmenix.BusinessLogics

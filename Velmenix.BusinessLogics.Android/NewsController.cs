@@ -1,9 +1,6 @@
 using System;
 
-using Velmenix.CommonClasses;
-using Miretra.EventManager;
 using ConnectivityLayer;
-using Velmenix.DALs;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
 

@@ -3,13 +3,10 @@ using System;
 using Velmenix.CommonClasses;
 using Miretra.EventManager;
 using ConnectivityLayer;
-using Velmenix.DALs;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
 using System.Collections.Generic;
 using System.Threading;
-using Miretra.Logger;
-using Velmenix.LocalStorage;
 
 namespace Velmenix.BusinessLogics
 {

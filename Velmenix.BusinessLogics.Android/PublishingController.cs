@@ -1,10 +1,7 @@
 using System;
 
-using Velmenix.CommonClasses;
-using Miretra.EventManager;
 using ConnectivityLayer;
 
-using Velmenix.DALs;
 using FenviNia.DataContracts.Tablet;
 using Velmenix.Cache;
 using Velmenix.LocalStorage;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Velmenix.CommonClasses;
 using Miretra.EventManager;
 using ConnectivityLayer;
-using Velmenix.DALs;
 using Miretra.Logger;
 using Velmenix.Cache;
 using Android.Views;

@@ -1,5 +1,4 @@
 using System;
-using Miretra.EventManager;
 using ConnectivityLayer;
 
 namespace Velmenix.BusinessLogics

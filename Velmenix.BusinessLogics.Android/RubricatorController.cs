@@ -1,8 +1,6 @@
 using System;
 using ConnectivityLayer;
-using Miretra.EventManager;
 using Velmenix.Cache;
-using Velmenix.CommonClasses;
 
 namespace Velmenix.BusinessLogics
 {

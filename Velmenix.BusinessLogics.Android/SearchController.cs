@@ -1,6 +1,5 @@
 using System;
 using ConnectivityLayer;
-using Miretra.EventManager;
 using Velmenix.DALs;
 
 namespace Velmenix.BusinessLogics

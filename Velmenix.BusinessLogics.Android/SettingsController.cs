@@ -1,13 +1,10 @@
 using System;
 using Android.Content;
 using Android.Content.PM;
-using Miretra.EventManager;
 using ConnectivityLayer;
 using Velmenix.Cache;
 using Velmenix.LocalStorage;
-using FenviNia;
 using Velmenix.CommonClasses;
-using Android.Support.V4.Content;
 
 namespace Velmenix.BusinessLogics
 {

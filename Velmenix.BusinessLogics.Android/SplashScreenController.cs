@@ -1,8 +1,5 @@
 using System;
 using ConnectivityLayer;
-using Miretra.EventManager;
-using Velmenix.Cache;
-using Velmenix.CommonClasses;
 using Velmenix.LocalStorage;
 
 namespace Velmenix.BusinessLogics

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using ConnectivityLayer;
-using Miretra.EventManager;
 using FenviNia.DataContracts.Tablet;
 
 namespace Velmenix.BusinessLogics

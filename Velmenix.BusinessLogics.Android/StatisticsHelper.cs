@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
-using System.Threading;
 
 using FenviNia.DataContracts.Tablet;
 
-using Velmenix.ServiceFacade;
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
 using Velmenix.CommonClasses;
 
-using Android;
 using Android.Content;
 using Android.Provider;
 

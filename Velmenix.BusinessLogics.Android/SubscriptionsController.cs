@@ -1,9 +1,5 @@
 using System;
 using ConnectivityLayer;
-using Miretra.EventManager;
-using FenviNia.DataContracts.Tablet;
-using Velmenix.Cache;
-using Velmenix.CommonClasses;
 using Velmenix.DALs;
 
 namespace Velmenix.BusinessLogics

@@ -1,9 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-
-using Miretra.Logger;
-
-using FenviNia.DataContracts.Tablet;
 
 using ConnectivityLayer;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Velmenix.Cache;
-using Velmenix.DALs;
 
 using ConnectivityLayer;
 
