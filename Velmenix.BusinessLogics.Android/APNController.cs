@@ -38,7 +38,7 @@ namespace Velmenix.BusinessLogics
         throw new ArgumentException ("Нет сохраненного token для push notifications");
       }
 
-      ReplyToUI<EvSendAPNTokenAnswer>(oModelAPNToken, 0);
+      ReplyToUI<EvSendAPNTokenAnswer>(oModelAPNToken, ReplyToUIOptions.Normal);
     }
 
     protected override void ErrorHandler(Exception E, JobQueueItem Item)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ConnectivityLayer;
 using Velmenix.LocalStorage;
+using Velmenix.CommonClasses;
 
 namespace Velmenix.BusinessLogics
 {
@@ -26,13 +27,13 @@ namespace Velmenix.BusinessLogics
 				List<int> cacheTypes = new List<int>();
 				for (int i = 0; i < 13; i++)
 				{
-					if (i != 4) { cacheTypes.Add(i); }
+					if (i != (int)CacheEntityType.Settings) { cacheTypes.Add(i); }
 				}
 				CacheStorage.ClearCache(cacheTypes.ToArray());
 				DownloadIssuesController.ClearDownloadedIssues();
 			}
 			model.cacheSizeMb = CacheStorage.GetSize();
-			ReplyToUI<EvCacheControlResponse>(model, 0);
+			ReplyToUI<EvCacheControlResponse>(model, ReplyToUIOptions.Normal);
 		}
 		protected override void ErrorHandler(Exception E, JobQueueItem Item)
 		{

@@ -20,7 +20,7 @@ namespace Velmenix.BusinessLogics
 
 			QueueController.Instance.CancelJobs(ViewID);
 			System.GC.Collect();
-			ReplyToUI<EvCancelled>(model, 0);
+			ReplyToUI<EvCancelled>(model, ReplyToUIOptions.Normal);
 		}
 
 		protected override void ErrorHandler(Exception E, JobQueueItem Item)

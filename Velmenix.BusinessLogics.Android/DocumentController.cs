@@ -97,7 +97,7 @@ namespace Velmenix.BusinessLogics
 			{
 				SetModelHasAds(model, model.Document.Technik.ServerInfo.StatPage);
 			}
-			ReplyToUI<EvPutDocument>(model, 0);
+			ReplyToUI<EvPutDocument>(model, ReplyToUIOptions.Normal);
 		}
 
 		protected override void ErrorHandler(Exception E, JobQueueItem Item)

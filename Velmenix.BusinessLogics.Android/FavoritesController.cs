@@ -127,7 +127,7 @@ namespace Velmenix.BusinessLogics
 					continue;
 				}
 			}
-			ReplyToUI<EvPutFavorites>(model, 0);
+			ReplyToUI<EvPutFavorites>(model, ReplyToUIOptions.Normal);
 		}
 
 		private string GetGalleryPictureUrl(FavoritesEntity ent, GalleryContract gallery)
@@ -265,7 +265,7 @@ namespace Velmenix.BusinessLogics
 					throw new ObjectNotFoundException("No such fav", false);
 				}
 			}
-			ReplyToUI<EvPutFavoritesAddDel>(model, 0);
+			ReplyToUI<EvPutFavoritesAddDel>(model, ReplyToUIOptions.Normal);
 		}
 
 		protected override void DoWork(object[] oModel)

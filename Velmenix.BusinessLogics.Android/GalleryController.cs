@@ -21,7 +21,7 @@ namespace Velmenix.BusinessLogics
 	        if (model.Gallery != null && model.Gallery.Gallery != null)
 	        {
 	            FavoritesStorage fav = new FavoritesStorage();
-	            model.inFavorites = fav.Present(data.Gallery.Id.ToString(), 3);
+	            model.inFavorites = fav.Present(data.Gallery.Id.ToString(), (int)FavoriteType.Gallery);
 	            SetModelHasAds(model, model.Gallery.Technik.ServerInfo.StatPage);
 	        }
 	        ReplyToUI<EvPutGallery>(model, ReplyToUIOptions.Normal);

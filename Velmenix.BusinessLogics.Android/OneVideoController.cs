@@ -21,7 +21,7 @@ namespace Velmenix.BusinessLogics
 	    {
 	        var model = GetModel<ModelOneVideo>(oModel);
 	        FavoritesStorage fav = new FavoritesStorage();
-	        model.InFavorites = fav.Present(model.VideoId, 2);
+	        model.InFavorites = fav.Present(model.VideoId, (int)FavoriteType.Video);
 
 	        OneVideoCache cache = new OneVideoCache();
 	        VideoContract data = cache.GetData(model.VideoId, ModelCached(model.requestHeader), model.requestHeader.LastChangeId);

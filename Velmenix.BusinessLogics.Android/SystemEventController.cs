@@ -21,7 +21,7 @@ namespace Velmenix.BusinessLogics
           DownloadIssuesController.EnsureThreadActive();
         break;
       }
-      this.ReplyToUI<EvPutSystemEvent>(oSystemEvents, 0);
+      this.ReplyToUI<EvPutSystemEvent>(oSystemEvents, ReplyToUIOptions.Normal);
 		}
 
 		protected override void ErrorHandler(Exception E, JobQueueItem Item)

@@ -55,7 +55,7 @@ namespace Velmenix.BusinessLogics
 
       oVideos.Videos = vs;
 
-      ReplyToUI<EvPutVideos>(oVideos, 0);
+      ReplyToUI<EvPutVideos>(oVideos, ReplyToUIOptions.Normal);
 		}
 
 		protected override void ErrorHandler(Exception E, JobQueueItem Item)
