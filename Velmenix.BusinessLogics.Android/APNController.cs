@@ -5,8 +5,6 @@ using ConnectivityLayer;
 using Velmenix.DALs;
 using Velmenix.LocalStorage;
 
-using FenviNia.DataContracts.Tablet;
-
 namespace Velmenix.BusinessLogics
 {
   public class APNController : ControllerBase, IJobController
@@ -28,7 +26,7 @@ namespace Velmenix.BusinessLogics
         localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, oModelAPNToken.token);
         localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.appVersionCode, oModelAPNToken.version);
 
-        InformerContract info = oAPNDAL.SendAPNToken (prevToken);
+        oAPNDAL.SendAPNToken (prevToken);
       }
 
       oModelAPNToken.token = localSettings.GetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, string.Empty);

@@ -71,7 +71,7 @@ namespace Velmenix.BusinessLogics
 				List<BannerContract> bad = new List<BannerContract>();
 				foreach (var a in toSearchIn)
 				{
-					if (BannersInternalController.BannerFits(a, (int)model.TargetId, model.requestHeader.viewID, (model.Type == BannerType.Pixel) ? true : false))
+					if (BannersInternalController.BannerFits(a, (int)model.TargetId, model.requestHeader.viewID, model.Type == BannerType.Pixel))
 					{
 						string bannerIdFromContract = BannersInternalController.GetBannerIdForBannerContract(a.Id, a.PlatformId);
 						if (BannersInternalController.GetBannerBigBody(bannerIdFromContract, false) != null)

@@ -149,8 +149,7 @@ namespace Velmenix.BusinessLogics
 			{
 				lock (_lock_object)
 				{
-                    LinkedList<JobQueueItem> l = new LinkedList<JobQueueItem>(_queue);
-					return l; 
+					return new LinkedList<JobQueueItem>(_queue);
 				}
 			}
 		}

@@ -18,9 +18,7 @@ namespace Velmenix.BusinessLogics
         {
             var model = GetModel<ModelRadio>(oModel);
 
-            var exc = new Exception();
-
-            ReplyErrorToUi<EvDoneOpRadio>(model, exc);
+            ReplyErrorToUi<EvDoneOpRadio>(model, new Exception());
         }
 
         protected override void ErrorHandler(Exception E, JobQueueItem Item)

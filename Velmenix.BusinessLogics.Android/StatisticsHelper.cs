@@ -90,7 +90,7 @@ namespace Velmenix.BusinessLogics
                 }
                 else
                 {
-                    StatisticResultContract res = dal.SendStat(sendme);
+                    dal.SendStat(sendme);
 
                     foreach (BannerShow toMark in resend)
                     {
@@ -110,7 +110,7 @@ namespace Velmenix.BusinessLogics
             if (sendme.Events.Count > 0)
                 if (hourAfterFirst <= DateTime.Now || force)	// An hour has passed
                 {
-                    StatisticResultContract res = dal.SendStat(sendme);
+                    dal.SendStat(sendme);
                 }
                 else
                     resend.Clear();	// not sent yet: not marked as sent
