@@ -19,14 +19,14 @@ namespace Velmenix.BusinessLogics
     {
       ModelAPNToken oModelAPNToken = this.GetModel<ModelAPNToken>(oModel);
       APNDAL oAPNDAL= new APNDAL();
-      string prevToken = oModelAPNToken.token;
+      string receivedToken = oModelAPNToken.token;
       LocalSettingsStorage localSettings = new LocalSettingsStorage ();
 
       if (oModelAPNToken.token != null && oModelAPNToken.token.Length != 0) {
         localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, oModelAPNToken.token);
         localSettings.SetStringSetting (LocalSettingsStorage.SettingsKeys.appVersionCode, oModelAPNToken.version);
 
-        oAPNDAL.SendAPNToken (prevToken);
+        oAPNDAL.SendAPNToken (receivedToken);
       }
 
       oModelAPNToken.token = localSettings.GetStringSetting (LocalSettingsStorage.SettingsKeys.pushNotificationsToken, string.Empty);

@@ -69,44 +69,44 @@ namespace Velmenix.BusinessLogics
 			if (Persistents.Device == DeviceType.Tablet || Persistents.Device == DeviceType.Smartphone)
             {
                 bool first = true;
-                int n = 0;
-                int t = 0;
+                int bannerIndex = 0;
+                int newsIndex = 0;
 
                 for (int i = 0; i < TOTAL_NEWS; i++)
                 {
                     if (first)
                     {
-                        if (banners.Count > n) {
-                            result.Add(banners[n]); n++;
+                        if (banners.Count > bannerIndex) {
+                            result.Add(banners[bannerIndex]); bannerIndex++;
                         }
-                        else if (news.Count > t) {
-                            result.Add(news[t]); t++;
+                        else if (news.Count > newsIndex) {
+                            result.Add(news[newsIndex]); newsIndex++;
                         }
 
-                        if (news.Count > t) {
-                            result.Add(news[t]); t++;
+                        if (news.Count > newsIndex) {
+                            result.Add(news[newsIndex]); newsIndex++;
                         }
                     }
                     else
                     {
-                        if (news.Count > t) {
-                            result.Add(news[t]); t++;
+                        if (news.Count > newsIndex) {
+                            result.Add(news[newsIndex]); newsIndex++;
                         }
-                        if (banners.Count > n) {
-                            result.Add(banners[n]); n++;
+                        if (banners.Count > bannerIndex) {
+                            result.Add(banners[bannerIndex]); bannerIndex++;
                         }
-                        else if (news.Count > t) { // банер был последний
-                            result.Add(news[t]); t++;
+                        else if (news.Count > newsIndex) { // банер был последний
+                            result.Add(news[newsIndex]); newsIndex++;
                         }
                     }
                 }
 
-                while (result.Count < 4 && (n < banners.Count || (t < news.Count && !br.FromStartNode)))
+                while (result.Count < 4 && (bannerIndex < banners.Count || (newsIndex < news.Count && !br.FromStartNode)))
                 {
-                    if (banners.Count > n)
-                        result.Add(banners[n++]);
-                    if (news.Count > t && !br.FromStartNode)
-                        result.Add(news[t++]);
+                    if (banners.Count > bannerIndex)
+                        result.Add(banners[bannerIndex++]);
+                    if (news.Count > newsIndex && !br.FromStartNode)
+                        result.Add(news[newsIndex++]);
                 }
 
 				if ( br.RequestType != AdForViewRequestType.FirstLaunchAndArticleBanner  
@@ -156,22 +156,22 @@ namespace Velmenix.BusinessLogics
 					&& AdInternalController.HasAd()
 				)
 				{
-                    List<BannerOrNews> fullscr = BannersInternalController.GetBanners(br.TargetId, 1, br.requestHeader.viewID,
+                    List<BannerOrNews> fullscreenBanners = BannersInternalController.GetBanners(br.TargetId, 1, br.requestHeader.viewID,
                         10, AdInternalController.Ad.Ad.FullScreen, true);
 
-					if (fullscr.Count > 0)
+					if (fullscreenBanners.Count > 0)
 					{
-						br.FullScreenBanner = fullscr[0].Banner;
+						br.FullScreenBanner = fullscreenBanners[0].Banner;
 						br.FullScreenBanner.Type = BannerType.FullScreen;
 						_sent_fullscreen_banner_for.Add(br.requestHeader.viewID);
 					}
 					else if (!_count_fullscreen_pixel_for.Contains(br.requestHeader.viewID))
                     {
-                        var banners2 = AdInternalController.Ad.Ad.FullScreenPixel;
+                        var fullscreenPixels = AdInternalController.Ad.Ad.FullScreenPixel;
 
-						if (banners2 != null)
+						if (fullscreenPixels != null)
 						{
-							foreach (var banner in banners2)
+							foreach (var banner in fullscreenPixels)
 							{
 								if (BannersInternalController.BannerFits(banner, br.TargetId, br.requestHeader.viewID, false))
 								{

@@ -193,8 +193,8 @@ namespace Velmenix.BusinessLogics
 				if (HasAd())
 					currentVersion = Ad.Technik.ServerInfo.LastChangeId;
 
-				var _regnum = SettingsController.GetRegionId();
-				AdContract data = DAL.GetAd(currentVersion, _regnum.ToString());
+				var regionId = SettingsController.GetRegionId();
+				AdContract data = DAL.GetAd(currentVersion, regionId.ToString());
 				if (data.Ad == null)
 				{
 					StatisticsHelper.SendStats(_context, true);

@@ -68,21 +68,21 @@ namespace Velmenix.BusinessLogics
 				if (toSearchIn == null)
 					throw new ObjectNotFoundException();
 
-				List<BannerContract> bad = new List<BannerContract>();
+				List<BannerContract> fitting = new List<BannerContract>();
 				foreach (var a in toSearchIn)
 				{
 					if (BannersInternalController.BannerFits(a, (int)model.TargetId, model.requestHeader.viewID, model.Type == BannerType.Pixel))
 					{
 						string bannerIdFromContract = BannersInternalController.GetBannerIdForBannerContract(a.Id, a.PlatformId);
 						if (BannersInternalController.GetBannerBigBody(bannerIdFromContract, false) != null)
-							bad.Add(a);
+							fitting.Add(a);
 					}
 				}
 
-				if (bad.Count == 0)
+				if (fitting.Count == 0)
 					throw new ObjectNotFoundException();
-				var ord = from a in bad orderby Guid.NewGuid() select a;
-				banner = ord.ElementAt(0);
+				var shuffled = from a in fitting orderby Guid.NewGuid() select a;
+				banner = shuffled.ElementAt(0);
 				string id = BannersInternalController.GetBannerIdForBannerContract(banner.Id, banner.PlatformId);
 
 				string body = BannersInternalController.GetBannerBigBody(id, false);

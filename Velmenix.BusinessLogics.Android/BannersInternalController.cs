@@ -458,8 +458,8 @@ namespace Velmenix.BusinessLogics
 
 		public static bool BannerFits(BannerContract banner, int targetId, uint viewId, bool promo)
 		{
-			bool cba;
-			return BannerFits(banner, targetId, viewId, promo, out cba);
+			bool canBeBackup;
+			return BannerFits(banner, targetId, viewId, promo, out canBeBackup);
 		}
 
 		/// <summary>
@@ -586,11 +586,11 @@ namespace Velmenix.BusinessLogics
 
 		public static void BannerShown(int id, int eventId, int platformId, uint viewId, int targetId)
 		{
-			string st = GetBannerIdForBannerContract(id, platformId);
-			_show_storage.RecordView(st, AdInternalController.Ad.Technik.ServerInfo.LastChangeId, eventId);
+			string bannerId = GetBannerIdForBannerContract(id, platformId);
+			_show_storage.RecordView(bannerId, AdInternalController.Ad.Technik.ServerInfo.LastChangeId, eventId);
 			lock (_lock_last_view_ids)
 			{
-				_lastViewIdForBanner[st] = viewId;
+				_lastViewIdForBanner[bannerId] = viewId;
 			}
 		}
 

@@ -165,9 +165,9 @@ namespace Velmenix.BusinessLogics
 			};
 		}
 
-		protected ModelType GetModel<ModelType>(object[] paramteres)
+		protected ModelType GetModel<ModelType>(object[] parameters)
 		{
-			return (ModelType)paramteres[0];
+			return (ModelType)parameters[0];
 		}
 
 		protected bool ModelCached(RequestHeader hdr)

@@ -148,30 +148,30 @@ namespace Velmenix.BusinessLogics
 		{
 			Log.Verbose ("DownloadIssuesController", "DownloadDocument: " + doc.Id.ToString ());
 			DocumentsCache cache = new DocumentsCache ();
-			var docTemp = cache.GetData(doc.Id, true);
-			if (docTemp == null)
+			var document = cache.GetData(doc.Id, true);
+			if (document == null)
 			{
 				if(download)
-				docTemp = cache.GetData(doc.Id, false);
+				document = cache.GetData(doc.Id, false);
 				else return false;
 			}
 
-			if (docTemp == null || docTemp.Document == null)
+			if (document == null || document.Document == null)
 				return false;
 
 			if(!download)
 				return true;
 
-			if (docTemp.Document.Gallery != null && docTemp.Document.Gallery.Photos != null)
+			if (document.Document.Gallery != null && document.Document.Gallery.Photos != null)
 			{
-				DownloadPicture (docTemp.Document.Gallery.ThumbnailDocument);
-				foreach (PhotoContract photo in docTemp.Document.Gallery.Photos)
+				DownloadPicture (document.Document.Gallery.ThumbnailDocument);
+				foreach (PhotoContract photo in document.Document.Gallery.Photos)
 				{
 					DownloadPicture (photo.Url);
 					DownloadPicture (photo.Thumbnail);
 				}
 			}
-			DownloadPicture (docTemp.Document.Thumbnail1x1);
+			DownloadPicture (document.Document.Thumbnail1x1);
 			return true;
 		}
 
@@ -198,36 +198,36 @@ namespace Velmenix.BusinessLogics
 
 			// make sure data is cached
 			MaterialsCache cache = new MaterialsCache ();
-			var issueTemp = cache.GetData (NodeId, 0, 0, true);
-			if (issueTemp == null)
-				issueTemp = cache.GetData (NodeId, 0, 0, false);
+			var issue = cache.GetData (NodeId, 0, 0, true);
+			if (issue == null)
+				issue = cache.GetData (NodeId, 0, 0, false);
 
 			int processed = 0;
 
-			HashSet<ShortDocumentItemContract> tempList = new System.Collections.Generic.HashSet<ShortDocumentItemContract> ();
-			foreach (ShortDocumentItemContract doc in issueTemp.ShortDocuments)
+			HashSet<ShortDocumentItemContract> alreadyDownloaded = new System.Collections.Generic.HashSet<ShortDocumentItemContract> ();
+			foreach (ShortDocumentItemContract doc in issue.ShortDocuments)
 			{
 				if (CheckDownloadDocument (doc, false))
 				{
 					++processed;
-					tempList.Add (doc);
+					alreadyDownloaded.Add (doc);
 				}
 			}
 
-			IssueStatusUpdate (NodeId, processed, issueTemp.ShortDocuments.Count);
+			IssueStatusUpdate (NodeId, processed, issue.ShortDocuments.Count);
 			
-			foreach (ShortDocumentItemContract doc in issueTemp.ShortDocuments)
+			foreach (ShortDocumentItemContract doc in issue.ShortDocuments)
             {
 				CheckDownloadDocument(doc);
-				if(!tempList.Contains(doc))
+				if(!alreadyDownloaded.Contains(doc))
 				{
 					++processed;
-					IssueStatusUpdate (NodeId, processed, issueTemp.ShortDocuments.Count);
+					IssueStatusUpdate (NodeId, processed, issue.ShortDocuments.Count);
 				}
 			}
 				// notify about/schedule downloading
 			IssueDownloaded (NodeId);
-			SendLocalNotification (NodeId, issueTemp.PublishingId > 0 && issueTemp.ShortDocuments.Count > 0 ? issueTemp.ShortDocuments [0].IssueNumber : string.Empty, issueTemp.PublishingId);
+			SendLocalNotification (NodeId, issue.PublishingId > 0 && issue.ShortDocuments.Count > 0 ? issue.ShortDocuments [0].IssueNumber : string.Empty, issue.PublishingId);
 		}
 
 		private static void SendLocalNotification(string NodeId, string issueNumber, int publishingID)

@@ -16,7 +16,7 @@ namespace Velmenix.BusinessLogics
 		{
 		}
 
-		private bool FancyModel(FavoriteItem item)
+		private bool NormalizeItem(FavoriteItem item)
 		{
 			if (item == null)
 				return false;
@@ -53,7 +53,7 @@ namespace Velmenix.BusinessLogics
 		private void GetList(ModelFavoritesList model)
 		{
 			FavoritesStorage f = new FavoritesStorage();
-			int[] iArray =new int[] {
+			int[] types =new int[] {
 				FavTypeToDbInt (FavoriteType.Document),
 				FavTypeToDbInt (FavoriteType.Gallery),
 				FavTypeToDbInt (FavoriteType.Video),
@@ -61,7 +61,7 @@ namespace Velmenix.BusinessLogics
 				FavTypeToDbInt (FavoriteType.Audio)
 			};
 
-			FavoritesEntity[] files = f.GetList(iArray);
+			FavoritesEntity[] entries = f.GetList(types);
 			model.Documents = new List<DocumentFav>();
 			model.Galleries = new List<GalleryFav>();
 			model.News      = new List<NewsFav>();
@@ -72,7 +72,7 @@ namespace Velmenix.BusinessLogics
 			OneVideoCache v = new OneVideoCache();
 			GallerysCache g = new GallerysCache();
 			AudioCache a = new AudioCache();
-			foreach (FavoritesEntity fe in files)
+			foreach (FavoritesEntity fe in entries)
 			{
 					
 				if (fe.Type == FavTypeToDbInt(FavoriteType.Document))
@@ -211,7 +211,7 @@ namespace Velmenix.BusinessLogics
 
 		private void AddDel(ModelFavoritesAddDel model)
 		{
-			if (!FancyModel (model.Item)) {
+			if (!NormalizeItem (model.Item)) {
 				throw new ArgumentException ("Malformed model", "model");
 			}
 			FavoritesStorage f = new FavoritesStorage();

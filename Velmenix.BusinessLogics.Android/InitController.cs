@@ -36,14 +36,14 @@ namespace Velmenix.BusinessLogics
 
 
                     LocalSettingsStorage dbPreferences = new LocalSettingsStorage();
-                    string themePreference = dbPreferences.GetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, "0");
+                    string deviceId = dbPreferences.GetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, "0");
                     //Keep the same DeviceID
-                    if (themePreference.Equals("0"))
+                    if (deviceId.Equals("0"))
                     {
-                        themePreference = global::Android.Provider.Settings.Secure.GetString(_context.ContentResolver, global::Android.Provider.Settings.Secure.AndroidId);
-                        dbPreferences.SetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, themePreference);
+                        deviceId = global::Android.Provider.Settings.Secure.GetString(_context.ContentResolver, global::Android.Provider.Settings.Secure.AndroidId);
+                        dbPreferences.SetStringSetting(LocalSettingsStorage.SettingsKeys.DevideId, deviceId);
                     }
-                    HttpHeaderMoifierMessageInspector.AddStaticHeader("deviceid", themePreference);
+                    HttpHeaderMoifierMessageInspector.AddStaticHeader("deviceid", deviceId);
 
 
 

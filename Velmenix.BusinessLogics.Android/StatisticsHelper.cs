@@ -79,29 +79,29 @@ namespace Velmenix.BusinessLogics
             FillStatSystemInfo(sendme, context);
             sendme.Events = new List<EventContract>();
 
-            List<BannerShow> resend = new List<BannerShow>();
+            List<BannerShow> batchShows = new List<BannerShow>();
 
             foreach (BannerShow item in statInfo)
             {
                 if (item.ShownAt < hourAfterFirst)
                 {
                     AddStatEvent(sendme, item);
-                    resend.Add(item);
+                    batchShows.Add(item);
                 }
                 else
                 {
                     dal.SendStat(sendme);
 
-                    foreach (BannerShow toMark in resend)
+                    foreach (BannerShow toMark in batchShows)
                     {
                         toMark.StatSent = 1;
                         toMark.Save();
                     }
 
-                    resend.Clear();
+                    batchShows.Clear();
                     sendme.Events = new List<EventContract>();
                     AddStatEvent(sendme, item);
-                    resend.Add(item);
+                    batchShows.Add(item);
                     hourAfterFirst = NextHour(item.ShownAt);
                 }
             }
@@ -113,9 +113,9 @@ namespace Velmenix.BusinessLogics
                     dal.SendStat(sendme);
                 }
                 else
-                    resend.Clear();	// not sent yet: not marked as sent
+                    batchShows.Clear();	// not sent yet: not marked as sent
 
-            foreach (BannerShow toMark in resend)
+            foreach (BannerShow toMark in batchShows)
             {
                 toMark.StatSent = 1;
                 toMark.Save();

@@ -26,10 +26,10 @@ namespace Velmenix.BusinessLogics
       TimeLog.AddLogEntry("InfoLog", "Caching video " + video.Id + " with url " + video.Url);
 
       OneVideoCache oneVideoCache = new OneVideoCache();
-      VideoContract cachedVideos = oneVideoCache.GetData(video.Id, true, String.Empty);
+      VideoContract cachedVideo = oneVideoCache.GetData(video.Id, true, String.Empty);
 
       // не будем кэшировать видео, которое уже лежит в кэше
-      if (cachedVideos != null) {
+      if (cachedVideo != null) {
         return;
       }
 
@@ -49,11 +49,11 @@ namespace Velmenix.BusinessLogics
 		{
       ModelVideos oVideos = GetModel<ModelVideos> (oModel);
       VideosCache videosCache = new VideosCache();
-      VideosContract vs = videosCache.GetData (oVideos.node, oVideos.beforeDateUnixTime, oVideos.beforeVideoId, ModelCached (oVideos.requestHeader), oVideos.requestHeader.LastChangeId);
+      VideosContract videos = videosCache.GetData (oVideos.node, oVideos.beforeDateUnixTime, oVideos.beforeVideoId, ModelCached (oVideos.requestHeader), oVideos.requestHeader.LastChangeId);
 
-      CacheYoutubeVideos(vs);
+      CacheYoutubeVideos(videos);
 
-      oVideos.Videos = vs;
+      oVideos.Videos = videos;
 
       ReplyToUI<EvPutVideos>(oVideos, ReplyToUIOptions.Normal);
 		}
