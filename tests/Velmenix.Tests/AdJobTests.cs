@@ -189,9 +189,7 @@ namespace Velmenix.Tests
             DateTime now = DateTime.Now;
             if (now.Minute == 59 && now.Second >= 45)
                 System.Threading.Thread.Sleep(TimeSpan.FromSeconds(61 - now.Second));
-            // the ad job that the test's start posts has sent its statistics, and the last went out an hour ago or more
-            var jobs = (JobQueue)typeof(QueueController).GetField("_job_queue", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Assert.True(TestApp.WaitFor(() => jobs.QueueLength == 0));
+            // the last statistics went out an hour ago or more
             typeof(StatisticsHelper).GetField("_last_sent", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, DateTime.MinValue);
             var shows = new BannerShowsStorage();
             var old = BannerShow.New();

@@ -138,6 +138,12 @@ namespace Velmenix.Tests
             // the banner jobs go on while the queue has idle moments; the tests' waits give it few, so they post the
             // idle job's event themselves as the queue does
             PostUntil("EvGetBannersInternal", new ModelBannersInternal(), BannerBodiesLoaded);
+            // the jobs of the events posted are queued, in order, before a later request is answered; a test starts
+            // when they are done, so that no ad job left over sends statistics under it
+            Request<ModelRubricator>("EvGetRubricator", new ModelRubricator { requestHeader = View(1) }, "EvPutRubricator");
+            var jobs = (Velmenix.BusinessLogics.JobQueue)typeof(Velmenix.BusinessLogics.QueueController)
+                .GetField("_job_queue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            WaitFor(() => jobs.QueueLength == 0);
         }
 
         /// <summary>
